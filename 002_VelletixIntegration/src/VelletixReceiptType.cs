@@ -8,6 +8,7 @@ namespace Velletix.Integration
         NotSet,
         CardholderReceipt,
         MerchantReceipt,
-        SignatureVerification = 27
+        SignatureVerification = 27,
+        BalanceInquiry
     }
 }

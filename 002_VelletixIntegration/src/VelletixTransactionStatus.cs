@@ -12,6 +12,7 @@ namespace Velletix.Integration
         Completed,
         Cancelled,
         BeingCancelled,
-        Cancelling
+        Cancelling,
+        Fail
     }
 }

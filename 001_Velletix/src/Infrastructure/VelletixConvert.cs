@@ -7,7 +7,7 @@ namespace Velletix.Infrastructure
         /// Any failure, including a null value or a parse error, returns defaultValue instead of
         /// throwing.
         /// </summary>
-        public static T ToEnum<T>(object value, T defaultValue) where T : IConvertible
+        public static T ToEnum<T>(this object value, T defaultValue) where T : IConvertible
         {
             try
             {
@@ -18,7 +18,7 @@ namespace Velletix.Infrastructure
                 return defaultValue;
             }
         }
-        public static T ToEnum<T>(object value) where T : IConvertible
+        public static T ToEnum<T>(this object value) where T : IConvertible
         {
             // A string must hold a whole number, not an enum name; int.Parse throws on anything
             // else.

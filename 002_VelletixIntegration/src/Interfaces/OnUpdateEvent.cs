@@ -1,5 +1,3 @@
-using Velletix.Integration.Managers.Update.Infos;
-
 namespace Velletix.Integration.Interfaces
 {
     /// <summary>

@@ -1,4 +1,3 @@
-using Velletix.Integration.Managers.Transaction.Infos;
 using System.Threading.Tasks;
 
 namespace Velletix.Integration.Managers

@@ -8,6 +8,7 @@ using Velletix.Exceptions;
 using Velletix.Integration.Interfaces;
 using Velletix.Integration.Managers;
 using Velletix.Integration.VelletixService;
+using TransactionManager = Velletix.Integration.Managers.TransactionManager;
 
 namespace Velletix.Integration.Services
 {

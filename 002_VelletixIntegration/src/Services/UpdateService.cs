@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Velletix.Integration.Interfaces;
 using Velletix.Integration.Managers;
 using Velletix.Integration.VelletixService;
+using UpdateManager = Velletix.Integration.Managers.UpdateManager;
 
 namespace Velletix.Integration.Services
 {

@@ -41,7 +41,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<int> RetrieveStatusAsync()
         {
-            return Channel.RetrieveStatusAsync();
+            return Task.Run(() => Channel.RetrieveStatus());
         }
 
         public TransactionManager[] RetrieveTransactionManagers()
@@ -51,7 +51,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<TransactionManager[]> RetrieveTransactionManagersAsync()
         {
-            return Channel.RetrieveTransactionManagersAsync();
+            return Task.Run(() => Channel.RetrieveTransactionManagers());
         }
 
         public TransactionManager RetrieveTransactionManager(string id)
@@ -61,7 +61,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<TransactionManager> RetrieveTransactionManagerAsync(string id)
         {
-            return Channel.RetrieveTransactionManagerAsync(id);
+            return Task.Run(() => Channel.RetrieveTransactionManager(id));
         }
 
         public TransactionManagerStatusDetails RetrieveTransactionManagerStatus(string transactionManagerId)
@@ -71,7 +71,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<TransactionManagerStatusDetails> RetrieveTransactionManagerStatusAsync(string transactionManagerId)
         {
-            return Channel.RetrieveTransactionManagerStatusAsync(transactionManagerId);
+            return Task.Run(() => Channel.RetrieveTransactionManagerStatus(transactionManagerId));
         }
 
         public CardholderPaymentDeviceManager[] RetrieveCardholderPaymentDeviceManagers()
@@ -81,7 +81,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<CardholderPaymentDeviceManager[]> RetrieveCardholderPaymentDeviceManagersAsync()
         {
-            return Channel.RetrieveCardholderPaymentDeviceManagersAsync();
+            return Task.Run(() => Channel.RetrieveCardholderPaymentDeviceManagers());
         }
 
         public CardholderPaymentDeviceManager RetrieveCardholderPaymentDeviceManager(string id)
@@ -91,7 +91,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<CardholderPaymentDeviceManager> RetrieveCardholderPaymentDeviceManagerAsync(string id)
         {
-            return Channel.RetrieveCardholderPaymentDeviceManagerAsync(id);
+            return Task.Run(() => Channel.RetrieveCardholderPaymentDeviceManager(id));
         }
 
         public CardholderPaymentDevice RetrieveCardholderPaymentDevice(string cardholderPaymentDeviceManagerId, string id)
@@ -101,7 +101,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<CardholderPaymentDevice> RetrieveCardholderPaymentDeviceAsync(string cardholderPaymentDeviceManagerId, string id)
         {
-            return Channel.RetrieveCardholderPaymentDeviceAsync(cardholderPaymentDeviceManagerId, id);
+            return Task.Run(() => Channel.RetrieveCardholderPaymentDevice(cardholderPaymentDeviceManagerId, id));
         }
 
         public CardholderPaymentDevice[] RetrieveCardholderPaymentDevices(string cardholderPaymentDeviceManagerId)
@@ -111,7 +111,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<CardholderPaymentDevice[]> RetrieveCardholderPaymentDevicesAsync(string cardholderPaymentDeviceManagerId)
         {
-            return Channel.RetrieveCardholderPaymentDevicesAsync(cardholderPaymentDeviceManagerId);
+            return Task.Run(() => Channel.RetrieveCardholderPaymentDevices(cardholderPaymentDeviceManagerId));
         }
 
         public void PerformLogOn(LogOnDetails logOnDetails)
@@ -121,7 +121,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task PerformLogOnAsync(LogOnDetails logOnDetails)
         {
-            return Channel.PerformLogOnAsync(logOnDetails);
+            return Task.Run(() => Channel.PerformLogOn(logOnDetails));
         }
 
         public void PerformLogOff()
@@ -131,7 +131,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task PerformLogOffAsync()
         {
-            return Channel.PerformLogOffAsync();
+            return Task.Run(() => Channel.PerformLogOff());
         }
 
         public Guid StartTransaction(TransactionDetails transactionDetails)
@@ -141,7 +141,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Guid> StartTransactionAsync(TransactionDetails transactionDetails)
         {
-            return Channel.StartTransactionAsync(transactionDetails);
+            return Task.Run(() => Channel.StartTransaction(transactionDetails));
         }
 
         public void CancelTransaction(string id, CancelTransactionDetails cancelTransactionDetails)
@@ -151,7 +151,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task CancelTransactionAsync(string id, CancelTransactionDetails cancelTransactionDetails)
         {
-            return Channel.CancelTransactionAsync(id, cancelTransactionDetails);
+            return Task.Run(() => Channel.CancelTransaction(id, cancelTransactionDetails));
         }
 
         public void ProcessingDecisionMadeAcquirerId(int acquirerId)
@@ -161,7 +161,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeAcquirerIdAsync(int acquirerId)
         {
-            return Channel.ProcessingDecisionMadeAcquirerIdAsync(acquirerId);
+            return Task.Run(() => Channel.ProcessingDecisionMadeAcquirerId(acquirerId));
         }
 
         public void ProcessingDecisionMadeCardAcceptorConnectivityToCardholderPaymentDevicesVerified(bool retry)
@@ -171,7 +171,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeCardAcceptorConnectivityToCardholderPaymentDevicesVerifiedAsync(bool retry)
         {
-            return Channel.ProcessingDecisionMadeCardAcceptorConnectivityToCardholderPaymentDevicesVerifiedAsync(retry);
+            return Task.Run(() => Channel.ProcessingDecisionMadeCardAcceptorConnectivityToCardholderPaymentDevicesVerified(retry));
         }
 
         public void ProcessingDecisionMadeVerifyTransactionSummaryStorageAvailability()
@@ -181,7 +181,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeVerifyTransactionSummaryStorageAvailabilityAsync()
         {
-            return Channel.ProcessingDecisionMadeVerifyTransactionSummaryStorageAvailabilityAsync();
+            return Task.Run(() => Channel.ProcessingDecisionMadeVerifyTransactionSummaryStorageAvailability());
         }
 
         public void ProcessingDecisionMadeVerifyManagedServiceConnectivity()
@@ -191,7 +191,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeVerifyManagedServiceConnectivityAsync()
         {
-            return Channel.ProcessingDecisionMadeVerifyManagedServiceConnectivityAsync();
+            return Task.Run(() => Channel.ProcessingDecisionMadeVerifyManagedServiceConnectivity());
         }
 
         public void ProcessingDecisionMadeCardholderSignatureVerification(bool signatureValid)
@@ -201,7 +201,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeCardholderSignatureVerificationAsync(bool signatureValid)
         {
-            return Channel.ProcessingDecisionMadeCardholderSignatureVerificationAsync(signatureValid);
+            return Task.Run(() => Channel.ProcessingDecisionMadeCardholderSignatureVerification(signatureValid));
         }
 
         public void ProcessingDecisionMadeAddressVerificationResultVerification(bool resultAccepted)
@@ -211,7 +211,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeAddressVerificationResultVerificationAsync(bool resultAccepted)
         {
-            return Channel.ProcessingDecisionMadeAddressVerificationResultVerificationAsync(resultAccepted);
+            return Task.Run(() => Channel.ProcessingDecisionMadeAddressVerificationResultVerification(resultAccepted));
         }
 
         public void ProcessingDecisionMadeBypassPersonalIdentificationNumberEntry()
@@ -221,7 +221,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeBypassPersonalIdentificationNumberEntryAsync()
         {
-            return Channel.ProcessingDecisionMadeBypassPersonalIdentificationNumberEntryAsync();
+            return Task.Run(() => Channel.ProcessingDecisionMadeBypassPersonalIdentificationNumberEntry());
         }
 
         public void ProcessingDecisionMadeVoiceReferral(VoiceReferralDetails voiceReferralDetails)
@@ -231,7 +231,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeVoiceReferralAsync(VoiceReferralDetails voiceReferralDetails)
         {
-            return Channel.ProcessingDecisionMadeVoiceReferralAsync(voiceReferralDetails);
+            return Task.Run(() => Channel.ProcessingDecisionMadeVoiceReferral(voiceReferralDetails));
         }
 
         public void ProcessingDecisionMadePaymentResultConfirmation(bool resultAccepted)
@@ -241,7 +241,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadePaymentResultConfirmationAsync(bool resultAccepted)
         {
-            return Channel.ProcessingDecisionMadePaymentResultConfirmationAsync(resultAccepted);
+            return Task.Run(() => Channel.ProcessingDecisionMadePaymentResultConfirmation(resultAccepted));
         }
 
         public string StartPayment(string id, PaymentDetails paymentDetails)
@@ -251,7 +251,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<string> StartPaymentAsync(string id, PaymentDetails paymentDetails)
         {
-            return Channel.StartPaymentAsync(id, paymentDetails);
+            return Task.Run(() => Channel.StartPayment(id, paymentDetails));
         }
 
         public Transaction RetrieveTransaction(string id)
@@ -261,7 +261,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Transaction> RetrieveTransactionAsync(string id)
         {
-            return Channel.RetrieveTransactionAsync(id);
+            return Task.Run(() => Channel.RetrieveTransaction(id));
         }
 
         public Payment[] RetrievePayments(string transactionId)
@@ -271,7 +271,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Payment[]> RetrievePaymentsAsync(string transactionId)
         {
-            return Channel.RetrievePaymentsAsync(transactionId);
+            return Task.Run(() => Channel.RetrievePayments(transactionId));
         }
 
         public Payment RetrievePayment(string transactionId, string id)
@@ -281,7 +281,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Payment> RetrievePaymentAsync(string transactionId, string id)
         {
-            return Channel.RetrievePaymentAsync(transactionId, id);
+            return Task.Run(() => Channel.RetrievePayment(transactionId, id));
         }
 
         public Transaction RetrieveTransactionManagerTransaction(string transactionManagerId, string id)
@@ -291,7 +291,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Transaction> RetrieveTransactionManagerTransactionAsync(string transactionManagerId, string id)
         {
-            return Channel.RetrieveTransactionManagerTransactionAsync(transactionManagerId, id);
+            return Task.Run(() => Channel.RetrieveTransactionManagerTransaction(transactionManagerId, id));
         }
 
         public Payment[] RetrieveTransactionManagerPayments(string transactionManagerId, string transactionId)
@@ -301,7 +301,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Payment[]> RetrieveTransactionManagerPaymentsAsync(string transactionManagerId, string transactionId)
         {
-            return Channel.RetrieveTransactionManagerPaymentsAsync(transactionManagerId, transactionId);
+            return Task.Run(() => Channel.RetrieveTransactionManagerPayments(transactionManagerId, transactionId));
         }
 
         public Payment RetrieveTransactionManagerPayment(string transactionManagerId, string transactionId, string id)
@@ -311,7 +311,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Payment> RetrieveTransactionManagerPaymentAsync(string transactionManagerId, string transactionId, string id)
         {
-            return Channel.RetrieveTransactionManagerPaymentAsync(transactionManagerId, transactionId, id);
+            return Task.Run(() => Channel.RetrieveTransactionManagerPayment(transactionManagerId, transactionId, id));
         }
 
         public Currency[] RetrieveCurrencies()
@@ -321,7 +321,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Currency[]> RetrieveCurrenciesAsync()
         {
-            return Channel.RetrieveCurrenciesAsync();
+            return Task.Run(() => Channel.RetrieveCurrencies());
         }
 
         public int RetrieveRemainingLoggedOnIdleCount()
@@ -331,7 +331,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<int> RetrieveRemainingLoggedOnIdleCountAsync()
         {
-            return Channel.RetrieveRemainingLoggedOnIdleCountAsync();
+            return Task.Run(() => Channel.RetrieveRemainingLoggedOnIdleCount());
         }
 
         public void ProcessingDecisionMadeCardholderElectronicReceiptDecision(ElectronicReceiptDetails electronicReceiptDetails)
@@ -341,7 +341,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeCardholderElectronicReceiptDecisionAsync(ElectronicReceiptDetails electronicReceiptDetails)
         {
-            return Channel.ProcessingDecisionMadeCardholderElectronicReceiptDecisionAsync(electronicReceiptDetails);
+            return Task.Run(() => Channel.ProcessingDecisionMadeCardholderElectronicReceiptDecision(electronicReceiptDetails));
         }
 
         public UpdateManager[] RetrieveUpdateManagers()
@@ -351,7 +351,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<UpdateManager[]> RetrieveUpdateManagersAsync()
         {
-            return Channel.RetrieveUpdateManagersAsync();
+            return Task.Run(() => Channel.RetrieveUpdateManagers());
         }
 
         public UpdateManager RetrieveUpdateManager(string id)
@@ -361,7 +361,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<UpdateManager> RetrieveUpdateManagerAsync(string id)
         {
-            return Channel.RetrieveUpdateManagerAsync(id);
+            return Task.Run(() => Channel.RetrieveUpdateManager(id));
         }
 
         public DownloadManager RetrieveDownloadManager(string updateManagerId, string id)
@@ -371,7 +371,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<DownloadManager> RetrieveDownloadManagerAsync(string updateManagerId, string id)
         {
-            return Channel.RetrieveDownloadManagerAsync(updateManagerId, id);
+            return Task.Run(() => Channel.RetrieveDownloadManager(updateManagerId, id));
         }
 
         public DownloadManager[] RetrieveDownloadManagers(string updateManagerId)
@@ -381,7 +381,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<DownloadManager[]> RetrieveDownloadManagersAsync(string updateManagerId)
         {
-            return Channel.RetrieveDownloadManagersAsync(updateManagerId);
+            return Task.Run(() => Channel.RetrieveDownloadManagers(updateManagerId));
         }
 
         public TransactionStorageManager[] RetrieveTransactionStorageManagers()
@@ -391,7 +391,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<TransactionStorageManager[]> RetrieveTransactionStorageManagersAsync()
         {
-            return Channel.RetrieveTransactionStorageManagersAsync();
+            return Task.Run(() => Channel.RetrieveTransactionStorageManagers());
         }
 
         public TransactionStorageManager RetrieveTransactionStorageManager(string id)
@@ -401,7 +401,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<TransactionStorageManager> RetrieveTransactionStorageManagerAsync(string id)
         {
-            return Channel.RetrieveTransactionStorageManagerAsync(id);
+            return Task.Run(() => Channel.RetrieveTransactionStorageManager(id));
         }
 
         public void StartUploadLogData(LogUploadDetails logUploadDetails)
@@ -411,7 +411,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task StartUploadLogDataAsync(LogUploadDetails logUploadDetails)
         {
-            return Channel.StartUploadLogDataAsync(logUploadDetails);
+            return Task.Run(() => Channel.StartUploadLogData(logUploadDetails));
         }
 
         public LogUploadManager[] RetrieveLogUploadManagers()
@@ -421,7 +421,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<LogUploadManager[]> RetrieveLogUploadManagersAsync()
         {
-            return Channel.RetrieveLogUploadManagersAsync();
+            return Task.Run(() => Channel.RetrieveLogUploadManagers());
         }
 
         public LogUploadManager RetrieveLogUploadManager(string id)
@@ -431,7 +431,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<LogUploadManager> RetrieveLogUploadManagerAsync(string id)
         {
-            return Channel.RetrieveLogUploadManagerAsync(id);
+            return Task.Run(() => Channel.RetrieveLogUploadManager(id));
         }
 
         public void StartStoredTransactionSubmission(StoredTransactionSubmissionDetails storedTransactionSubmissionDetails)
@@ -441,7 +441,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task StartStoredTransactionSubmissionAsync(StoredTransactionSubmissionDetails storedTransactionSubmissionDetails)
         {
-            return Channel.StartStoredTransactionSubmissionAsync(storedTransactionSubmissionDetails);
+            return Task.Run(() => Channel.StartStoredTransactionSubmission(storedTransactionSubmissionDetails));
         }
 
         public string RetrieveProductVersionNumber()
@@ -451,7 +451,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<string> RetrieveProductVersionNumberAsync()
         {
-            return Channel.RetrieveProductVersionNumberAsync();
+            return Task.Run(() => Channel.RetrieveProductVersionNumber());
         }
 
         public void StartInstallUpdate(string id, InstallUpdateDetails installUpdateDetails)
@@ -461,7 +461,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task StartInstallUpdateAsync(string id, InstallUpdateDetails installUpdateDetails)
         {
-            return Channel.StartInstallUpdateAsync(id, installUpdateDetails);
+            return Task.Run(() => Channel.StartInstallUpdate(id, installUpdateDetails));
         }
 
         public DepartmentCashbackRange[] RetrieveDepartmentCashbackRanges()
@@ -471,7 +471,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<DepartmentCashbackRange[]> RetrieveDepartmentCashbackRangesAsync()
         {
-            return Channel.RetrieveDepartmentCashbackRangesAsync();
+            return Task.Run(() => Channel.RetrieveDepartmentCashbackRanges());
         }
 
         public int[] RetrieveAllowedAuthorizationTypes()
@@ -481,7 +481,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<int[]> RetrieveAllowedAuthorizationTypesAsync()
         {
-            return Channel.RetrieveAllowedAuthorizationTypesAsync();
+            return Task.Run(() => Channel.RetrieveAllowedAuthorizationTypes());
         }
 
         public int[] RetrieveAllowedCardholderEngagementMethods()
@@ -491,7 +491,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<int[]> RetrieveAllowedCardholderEngagementMethodsAsync()
         {
-            return Channel.RetrieveAllowedCardholderEngagementMethodsAsync();
+            return Task.Run(() => Channel.RetrieveAllowedCardholderEngagementMethods());
         }
 
         public Department[] RetrieveDepartments()
@@ -501,7 +501,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Department[]> RetrieveDepartmentsAsync()
         {
-            return Channel.RetrieveDepartmentsAsync();
+            return Task.Run(() => Channel.RetrieveDepartments());
         }
 
         public ReportManager[] RetrieveReportManagers()
@@ -511,7 +511,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<ReportManager[]> RetrieveReportManagersAsync()
         {
-            return Channel.RetrieveReportManagersAsync();
+            return Task.Run(() => Channel.RetrieveReportManagers());
         }
 
         public ReportManager RetrieveReportManager(string id)
@@ -521,7 +521,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<ReportManager> RetrieveReportManagerAsync(string id)
         {
-            return Channel.RetrieveReportManagerAsync(id);
+            return Task.Run(() => Channel.RetrieveReportManager(id));
         }
 
         public void StartGenerateReport(string id, ReportDetails reportDetails)
@@ -531,7 +531,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task StartGenerateReportAsync(string id, ReportDetails reportDetails)
         {
-            return Channel.StartGenerateReportAsync(id, reportDetails);
+            return Task.Run(() => Channel.StartGenerateReport(id, reportDetails));
         }
 
         public PrognosticManager[] RetrievePrognosticManagers()
@@ -541,7 +541,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<PrognosticManager[]> RetrievePrognosticManagersAsync()
         {
-            return Channel.RetrievePrognosticManagersAsync();
+            return Task.Run(() => Channel.RetrievePrognosticManagers());
         }
 
         public PrognosticManager RetrievePrognosticManager(string id)
@@ -551,7 +551,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<PrognosticManager> RetrievePrognosticManagerAsync(string id)
         {
-            return Channel.RetrievePrognosticManagerAsync(id);
+            return Task.Run(() => Channel.RetrievePrognosticManager(id));
         }
 
         public void ProcessingDecisionMadeProductInstallation(bool installationTriggered)
@@ -561,7 +561,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeProductInstallationAsync(bool installationTriggered)
         {
-            return Channel.ProcessingDecisionMadeProductInstallationAsync(installationTriggered);
+            return Task.Run(() => Channel.ProcessingDecisionMadeProductInstallation(installationTriggered));
         }
 
         public void RequestTokenPayment(string id, RequestTokenPaymentDetails requestTokenPaymentDetails)
@@ -571,7 +571,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task RequestTokenPaymentAsync(string id, RequestTokenPaymentDetails requestTokenPaymentDetails)
         {
-            return Channel.RequestTokenPaymentAsync(id, requestTokenPaymentDetails);
+            return Task.Run(() => Channel.RequestTokenPayment(id, requestTokenPaymentDetails));
         }
 
         public void ProcessingDecisionMadeVendResult(VendResultDetails vendResult)
@@ -581,7 +581,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeVendResultAsync(VendResultDetails vendResult)
         {
-            return Channel.ProcessingDecisionMadeVendResultAsync(vendResult);
+            return Task.Run(() => Channel.ProcessingDecisionMadeVendResult(vendResult));
         }
 
         public void ProcessingDecisionMadeExtendTimeout()
@@ -591,7 +591,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeExtendTimeoutAsync()
         {
-            return Channel.ProcessingDecisionMadeExtendTimeoutAsync();
+            return Task.Run(() => Channel.ProcessingDecisionMadeExtendTimeout());
         }
 
         public UtilityManagerStatusDetails RetrieveUtilityStatus()
@@ -601,7 +601,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<UtilityManagerStatusDetails> RetrieveUtilityStatusAsync()
         {
-            return Channel.RetrieveUtilityStatusAsync();
+            return Task.Run(() => Channel.RetrieveUtilityStatus());
         }
 
         public void CardCaptureRequest(CardCaptureDetails cardCaptureRequestDetails)
@@ -611,7 +611,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task CardCaptureRequestAsync(CardCaptureDetails cardCaptureRequestDetails)
         {
-            return Channel.CardCaptureRequestAsync(cardCaptureRequestDetails);
+            return Task.Run(() => Channel.CardCaptureRequest(cardCaptureRequestDetails));
         }
 
         public void CancelCardCaptureRequest(string cardCaptureId)
@@ -621,7 +621,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task CancelCardCaptureRequestAsync(string cardCaptureId)
         {
-            return Channel.CancelCardCaptureRequestAsync(cardCaptureId);
+            return Task.Run(() => Channel.CancelCardCaptureRequest(cardCaptureId));
         }
 
         public void CheckForUpdates()
@@ -631,7 +631,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task CheckForUpdatesAsync()
         {
-            return Channel.CheckForUpdatesAsync();
+            return Task.Run(() => Channel.CheckForUpdates());
         }
 
         public void ProcessingDecisionMadePrintingComplete()
@@ -641,7 +641,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadePrintingCompleteAsync()
         {
-            return Channel.ProcessingDecisionMadePrintingCompleteAsync();
+            return Task.Run(() => Channel.ProcessingDecisionMadePrintingComplete());
         }
 
         public PrintResponse printRequest(PrintRequest printRequest1)
@@ -651,7 +651,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<PrintResponse> printRequestAsync(PrintRequest printRequest)
         {
-            return Channel.printRequestAsync(printRequest);
+            return Task.Run(() => Channel.printRequest(printRequest));
         }
     }
 }
