@@ -94,7 +94,7 @@ namespace Resto.Front.Api.Velletix
         /// </summary>
         public void OnTransactionStorageSubmission(int summary, TransactionStorageSubmissionStatus status)
         {
-            if (summary>0 &&status == TransactionStorageSubmissionStatus.Started)
+            if (summary>0 &&status == TransactionStorageSubmissionStatus.NotSet)
             {
                 // Unlike the other calls here, this one does not guard _viewManager with "?.", so
                 // it is only valid while SendingTransactionsFromStorage has set it.
@@ -106,7 +106,7 @@ namespace Resto.Front.Api.Velletix
             }
             else
             {
-                if (summary==0&&status==TransactionStorageSubmissionStatus.Started)
+                if (summary==0&&status==TransactionStorageSubmissionStatus.NotSet)
                 {
                     _viewManager?.ShowOkPopup("Velletix",
                         "No offline transactions");
@@ -124,7 +124,7 @@ namespace Resto.Front.Api.Velletix
         private void OnUploadLogEvent(int statusPercent, LogManagerStatus status)
         {
             _viewManager?.ChangeProgressBarMessage($"Wait for the log download operation to complete...{statusPercent}%");
-            if (status == LogManagerStatus.Complete)
+            if (status == LogManagerStatus.LogDataUploadComplete)
             {
                 _viewManager.ShowOkPopup("Velletix", "Log data upload complete!");
             }
@@ -284,12 +284,12 @@ namespace Resto.Front.Api.Velletix
         private void ReprintCardholderCopy(IViewManager viewManager, IReceiptPrinter receiptPrinter)
         {
             viewManager.ChangeProgressBarMessage("Reprint cardholder copy receipt...");
-            PrintReceipt(receiptPrinter, VelletixReceiptType.Cardholder);
+            PrintReceipt(receiptPrinter, VelletixReceiptType.CardholderReceipt);
         }
         private void ReprintMerchantCopy(IViewManager viewManager, IReceiptPrinter receiptPrinter)
         {
             viewManager.ChangeProgressBarMessage("Reprint merchant copy receipt...");
-            PrintReceipt(receiptPrinter, VelletixReceiptType.Merchant);
+            PrintReceipt(receiptPrinter, VelletixReceiptType.MerchantReceipt);
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace Resto.Front.Api.Velletix
             {
                 new XElement("left","REC NO: "+_receipt.Number),//Receipt Number
                 new XElement("left","REF: "+_receipt.Reference),//Reference
-                new XElement("left",_receipt.ReceiptType==VelletixReceiptType.Merchant?"MSG NO: "+_receipt.MessageNumber:null),//Message Number MSG NO
+                new XElement("left",_receipt.ReceiptType==VelletixReceiptType.MerchantReceipt?"MSG NO: "+_receipt.MessageNumber:null),//Message Number MSG NO
                 new XElement("np"),
                 new XElement("center", _receipt.ReceiptDate+" "+_receipt.ReceiptTime)//ReceiptDate & ReceiptTime
             };
@@ -69,7 +69,7 @@ namespace Resto.Front.Api.Velletix
 
         private XElement GetHeadBlock()
         {
-            return new XElement("center", _receipt.ReceiptType == VelletixReceiptType.Cardholder?"*** CARDHOLDER COPY ***": "*** MERCHANT COPY ***");
+            return new XElement("center", _receipt.ReceiptType == VelletixReceiptType.CardholderReceipt?"*** CARDHOLDER COPY ***": "*** MERCHANT COPY ***");
         }
 
         private XElement[] GetAmountBlock()
@@ -97,7 +97,7 @@ namespace Resto.Front.Api.Velletix
         {
             // Only the cardholder copy gets this footer; for any other type the null adds no
             // content.
-            return _receipt.ReceiptType != VelletixReceiptType.Cardholder ? null : new[]
+            return _receipt.ReceiptType != VelletixReceiptType.CardholderReceipt ? null : new[]
            {
                //Additional data
                new XElement("center", "Please retain for your records"),
@@ -127,11 +127,11 @@ namespace Resto.Front.Api.Velletix
                         GetCommonInformationCardBlock(),
                         new XElement("left", GetUpperString(_receipt.CardDetails.ApplicationIdentifier)),//Application identifier
                         //ApplicationDates
-                        _receipt.ReceiptType == VelletixReceiptType.Merchant ? GetApplicationDateBlock() : null,
+                        _receipt.ReceiptType == VelletixReceiptType.MerchantReceipt ? GetApplicationDateBlock() : null,
                         //Application Sequences
                         new XElement("left", string.IsNullOrWhiteSpace(_receipt.SequenceNumber) ? "" : "APP SEQ: " + _receipt.SequenceNumber),
                         new XElement("np"),
-                        new XElement("left", _receipt.CardDetails.TransactionSource == VelletixTransactionSource.Card ? "" : GetUpperString(_receipt.CardDetails.TransactionSource)),//"Contactless" or "Mobile"
+                        new XElement("left", _receipt.CardDetails.TransactionSource == VelletixTransactionSource.ICC ? "" : GetUpperString(_receipt.CardDetails.TransactionSource)),//"Contactless" or "Mobile"
                         new XElement("left", GetUpperString(_receipt.OperationType)),//Sale or Refund
                         new XElement("np"),
                         //Amounts Block
@@ -184,13 +184,13 @@ namespace Resto.Front.Api.Velletix
                     // Signature verification needs a signing space on the merchant copy, while the
                     // cardholder copy only states the result.
                     case 2:
-                        if (_receipt.ReceiptType == VelletixReceiptType.Merchant)
+                        if (_receipt.ReceiptType == VelletixReceiptType.MerchantReceipt)
                         {
                             list.AddRange(SignBelowBlock());
                         }
                         else
                         {
-                            if (_receipt.ReceiptType == VelletixReceiptType.Cardholder)
+                            if (_receipt.ReceiptType == VelletixReceiptType.CardholderReceipt)
                             {
                                 list.Add(new XElement("center", "SIGNATURE VERIFIED"));
                             }                            
@@ -211,14 +211,14 @@ namespace Resto.Front.Api.Velletix
                     case 7:
                     case 11:
                     {
-                        if (_receipt.ReceiptType == VelletixReceiptType.Merchant)
+                        if (_receipt.ReceiptType == VelletixReceiptType.MerchantReceipt)
                         {
                             list.Add(new XElement("center", "PIN VERIFIED"));
                             list.AddRange(SignBelowBlock());
                         }
                         else
                         {
-                            if (_receipt.ReceiptType == VelletixReceiptType.Cardholder)
+                            if (_receipt.ReceiptType == VelletixReceiptType.CardholderReceipt)
                             {
                                 list.Add(new XElement("center", "PIN & SIGNATURE VERIFIED"));
                             }                            
@@ -227,13 +227,13 @@ namespace Resto.Front.Api.Velletix
                     }
                     case 8:
                     {
-                        if (_receipt.ReceiptType == VelletixReceiptType.Merchant)
+                        if (_receipt.ReceiptType == VelletixReceiptType.MerchantReceipt)
                         {
                             list.AddRange(SignBelowBlock());
                         }
                         else
                         {
-                            if (_receipt.ReceiptType == VelletixReceiptType.Cardholder)
+                            if (_receipt.ReceiptType == VelletixReceiptType.CardholderReceipt)
                             {
                                 list.Add(new XElement("center", "SIGNATURE VERIFIED"));
                             }                            
@@ -272,14 +272,14 @@ namespace Resto.Front.Api.Velletix
         {
             switch (receiptType)
             {
-                case VelletixReceiptType.Cardholder:
+                case VelletixReceiptType.CardholderReceipt:
                     return new[]
                     {
                         new XElement("center", isDuplicate ? "* DUPLICATE RECEIPT *" : null),
                         new XElement("center", "**CARDHOLDER COPY**"),
                         new XElement("center", "Please retain receipt")
                     };
-                case VelletixReceiptType.Merchant:
+                case VelletixReceiptType.MerchantReceipt:
                     return new[]
                     {
                         new XElement("center", isDuplicate ? "* DUPLICATE RECEIPT *" : null),
