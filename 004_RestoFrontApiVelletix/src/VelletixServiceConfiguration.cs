@@ -45,7 +45,11 @@ namespace Resto.Front.Api.Velletix
         
         static StandardIntegrationServiceClient GetVelletixService()
         {
-            return new StandardIntegrationServiceClient("WSHttpBinding_IStandardIntegrationService");
+            // Opened here, before any thread calls it: Mono's client fails a call that finds it
+            // still opening for another thread.
+            var client = new StandardIntegrationServiceClient("WSHttpBinding_IStandardIntegrationService");
+            client.Open();
+            return client;
         }
 
         public static T GetService<T>() where T : class

@@ -1,12 +1,17 @@
 using System;
+using System.Globalization;
 using Resto.Front.Api;
+using Resto.Front.Api.Exceptions;
+using Resto.Front.Api.PaymentExternal.Common;
 using Resto.Front.Api.Velletix;
 
 namespace Velletix.Example
 {
     /// <summary>
-    /// The front's part: creates the plugin (the start), shows what the start did, then ends the
-    /// process itself (the processor's connection monitor is a foreground thread).
+    /// The front's part: creates the plugin (the start) and shows what the start did; then, behind
+    /// the refused licence, calls the payment processor of the plugin's container as the till would
+    /// for the command given: pay SUM [ORDER_NUMBER], refund SUM ORDER_NUMBER or close-session. It
+    /// ends the process itself (the processor's connection monitor is a foreground thread).
     /// </summary>
     static class Program
     {
@@ -16,6 +21,33 @@ namespace Velletix.Example
             var plugin = new VelletixPlugin();
             host.Info($"Front: plugin started, buttons added: {host.Buttons.Count}");
 
+            var processor = VelletixServiceConfiguration.GetService<IExternalPaymentProcessor>();
+            var context = new PaymentDataContext("");
+            try
+            {
+                switch (args.Length > 0 ? args[0] : "")
+                {
+                    case "pay":
+                        var sum = decimal.Parse(args[1], CultureInfo.InvariantCulture);
+                        var order = host.GetOrderById(host.OpenOrder(args.Length > 2 ? int.Parse(args[2]) : 1, sum));
+                        processor.Pay(sum, order, host.CardPaymentType.Id, Guid.NewGuid(), null, null, host, host.Printer, host.ViewManager, context);
+                        host.Info($"Front: {sum} paid for order {order.Number}");
+                        break;
+                    case "refund":
+                        var orderId = host.OpenOrder(int.Parse(args[2]), 0);
+                        processor.ReturnPayment(decimal.Parse(args[1], CultureInfo.InvariantCulture), orderId, host.CardPaymentType.Id, Guid.NewGuid(), null, null, host.Printer, host.ViewManager, context);
+                        break;
+                    case "close-session":
+                        host.CloseCafeSession();
+                        break;
+                }
+            }
+            catch (PaymentActionFailedException e)
+            {
+                host.Error("Front: payment failed: " + e.Message);
+            }
+
+            ((IDisposable)processor).Dispose();
             plugin.Dispose();
             Environment.Exit(0);
         }

@@ -310,7 +310,6 @@ namespace Velletix.Integration.Managers
                         var townCity = card.GetPropertyValue<string>("TownCity");
                         var zipCode = card.GetPropertyValue<string>("PostZipCode");
                         var number = card.GetPropertyValue<string>("ReceiptNumber");
-                        var messageNumber = card.GetPropertyValue<string>("MessageNumber");
                         var reference = card.GetPropertyValue<string>("Reference");
                         var storaName = card.GetPropertyValue<string>("StoreName");
                         var terminalName = card.GetPropertyValue<string>("Name");
@@ -332,6 +331,7 @@ namespace Velletix.Integration.Managers
 
                         var cardAcceptorNumber = acquirer.GetPropertyValue<string>("CardAcceptorNumber");
                         var terminalId = acquirer.GetPropertyValue<string>("TerminalId");
+                        var messageNumber = acquirer.GetPropertyValue<string>("MessageNumber");
 
                         var cardData = receiptData.GetPropertyValue<object>("CardDetails");
 

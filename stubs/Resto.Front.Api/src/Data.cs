@@ -95,6 +95,16 @@ namespace Resto.Front.Api.PaymentExternal.Common
     {
         string GetCustomData();
     }
+
+    /// <summary>
+    /// The custom data the front keeps with a payment.
+    /// </summary>
+    public class PaymentDataContext : IPaymentDataContext
+    {
+        readonly string _customData;
+        public PaymentDataContext(string customData) { _customData = customData; }
+        public string GetCustomData() => _customData;
+    }
 }
 
 namespace Resto.Front.Api.UI

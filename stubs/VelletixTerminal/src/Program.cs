@@ -1,0 +1,80 @@
+// Stand-in of the card terminal's integration service: the console program that hosts it.
+using System;
+using System.Configuration;
+using System.Globalization;
+using System.ServiceModel;
+using System.ServiceModel.Configuration;
+using System.Threading;
+
+namespace VelletixTerminal
+{
+    /// <summary>
+    /// The cardholder's card: what the terminal does once a payment starts.
+    /// </summary>
+    public enum CardKind { Pin }
+
+    /// <summary>
+    /// What the terminal is started with: its address, the credentials it accepts and the cardholder's side.
+    /// </summary>
+    public class TerminalOptions
+    {
+        public string Address { get; set; } = ConfiguredAddress();
+        public string User { get; set; } = "cashier";
+        public string Pin { get; set; } = "1234";
+        public int DepartmentId { get; set; } = 1;
+        public CardKind Card { get; set; }
+
+        public static TerminalOptions Parse(string[] args)
+        {
+            var options = new TerminalOptions();
+            for (var i = 0; i + 1 < args.Length; i += 2)
+            {
+                var value = args[i + 1];
+                switch (args[i])
+                {
+                    case "--address": options.Address = value; break;
+                    case "--user": options.User = value; break;
+                    case "--pin": options.Pin = value; break;
+                    case "--department": options.DepartmentId = int.Parse(value, CultureInfo.InvariantCulture); break;
+                    case "--card": options.Card = (CardKind)Enum.Parse(typeof(CardKind), value, true); break;
+                    default: throw new ArgumentException("Unknown option " + args[i]);
+                }
+            }
+            return options;
+        }
+
+        /// <summary>
+        /// The address of the plugin's client endpoint of the terminal service.
+        /// </summary>
+        static string ConfiguredAddress()
+        {
+            var client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
+            foreach (ChannelEndpointElement endpoint in client.Endpoints)
+                if (endpoint.Name == "WSHttpBinding_IStandardIntegrationService")
+                    return endpoint.Address.ToString();
+            throw new ConfigurationErrorsException("No endpoint WSHttpBinding_IStandardIntegrationService");
+        }
+    }
+
+    public static class Program
+    {
+        /// <summary>
+        /// Hosts the terminal at its address, SOAP 1.2 over HTTP with no security.
+        /// </summary>
+        public static ServiceHost Open(Terminal terminal, string address)
+        {
+            var host = new ServiceHost(terminal, new Uri(address));
+            host.AddServiceEndpoint(typeof(IStandardIntegrationService), new WSHttpBinding(SecurityMode.None), "");
+            host.Open();
+            return host;
+        }
+
+        static void Main(string[] args)
+        {
+            var options = TerminalOptions.Parse(args);
+            Open(new Terminal(options), options.Address);
+            Console.WriteLine($"[TERMINAL] Listening at {options.Address}: user {options.User}, department {options.DepartmentId}, {options.Card} card. Stop with Ctrl+C.");
+            Thread.Sleep(Timeout.Infinite);
+        }
+    }
+}

@@ -1,0 +1,187 @@
+// Stand-in of the card terminal's integration service (a server that commands a card device). It
+// keeps one terminal's state in memory and computes every answer from the requests it gets; the
+// cardholder's side comes from the options it is started with.
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+using Velletix.Integration.VelletixService;
+
+namespace VelletixTerminal
+{
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    public class Terminal : IStandardIntegrationService
+    {
+        public const decimal MinimumAmount = 0.01m;
+        public const decimal MaximumAmount = 1000.00m;
+
+        /// <summary>
+        /// Where the one transaction manager stands; each step shows a reason code, and the steps
+        /// of a single poll move on by themselves.
+        /// </summary>
+        enum Step { Idle, PaymentRequired, Processing, Receipts, Completed, Cancelled }
+
+        readonly TerminalOptions _options;
+        readonly Guid _paymentProcessorId = Guid.NewGuid();
+        readonly Dictionary<Guid, Transaction> _transactions = new Dictionary<Guid, Transaction>();
+        Transaction _transaction = new Transaction { Amount = new AmountDetails() };
+        Step _step = Step.Idle;
+        int _receiptNumber;
+
+        public Terminal(TerminalOptions options)
+        {
+            _options = options;
+        }
+
+        public bool IsLoggedOn { get; private set; }
+
+        public int RetrieveStatus() => IsLoggedOn ? 12 : 10;
+
+        public void PerformLogOn(LogOnDetails logOnDetails)
+        {
+            if (logOnDetails.LogOnId != _options.User || logOnDetails.LogOnPassword != _options.Pin || logOnDetails.MerchantDepartmentId != _options.DepartmentId)
+                throw Refuse(32, $"Log on of '{logOnDetails.LogOnId}' refused: invalid credentials");
+            IsLoggedOn = true;
+            Log($"Logged on: {logOnDetails.LogOnId}, department {logOnDetails.MerchantDepartmentId}");
+        }
+
+        public void PerformLogOff()
+        {
+            IsLoggedOn = false;
+            Log("Logged off");
+        }
+
+        public Guid StartTransaction(TransactionDetails transactionDetails)
+        {
+            if (transactionDetails.Amount < MinimumAmount)
+                throw Refuse(21, $"Amount {transactionDetails.Amount} is below the minimum {MinimumAmount}");
+            if (transactionDetails.Amount > MaximumAmount)
+                throw Refuse(22, $"Amount {transactionDetails.Amount} is above the maximum {MaximumAmount}");
+
+            _transaction = new Transaction
+            {
+                Id = Guid.NewGuid(),
+                TransactionDate = DateTime.Now,
+                Amount = new AmountDetails { Amount = transactionDetails.Amount, TotalAmount = transactionDetails.Amount, CurrencyId = transactionDetails.CurrencyId },
+                Status = 2,
+                AuthorizationType = transactionDetails.AuthorizationType,
+                CardAcceptorTransactionReference = transactionDetails.CardAcceptorTransactionReference
+            };
+            _transactions.Add(_transaction.Id, _transaction);
+            _step = Step.PaymentRequired;
+            Log($"Transaction {_transaction.Id} started: type {transactionDetails.AuthorizationType}, amount {transactionDetails.Amount}, reference {transactionDetails.CardAcceptorTransactionReference}");
+            return _transaction.Id;
+        }
+
+        public string StartPayment(string id, PaymentDetails paymentDetails)
+        {
+            if (!IsCurrent(id) || _step != Step.PaymentRequired || paymentDetails.PaymentProcessorId != _paymentProcessorId)
+                throw Refuse(1, $"No payment is required for transaction {id} with processor {paymentDetails.PaymentProcessorId}");
+
+            var payment = new Payment { Id = Guid.NewGuid().ToString(), Status = 2, AuthorizationType = _transaction.AuthorizationType };
+            _transaction.Payments = new[] { payment };
+            _step = Step.Processing;
+            Log($"Payment {payment.Id} of {paymentDetails.PaymentAmount} started with the {_options.Card} card");
+            return payment.Id;
+        }
+
+        public void CancelTransaction(string id, CancelTransactionDetails cancelTransactionDetails)
+        {
+            if (!Guid.TryParse(id, out var transactionId) || !_transactions.ContainsKey(transactionId))
+                throw Refuse(1, $"No transaction {id}");
+            if (IsCurrent(id) && _transaction.Status == 2)
+                Finish(Step.Cancelled);
+        }
+
+        public Transaction RetrieveTransaction(string id)
+        {
+            if (!Guid.TryParse(id, out var transactionId) || !_transactions.TryGetValue(transactionId, out var transaction))
+                throw Refuse(1, $"No transaction {id}");
+            return transaction;
+        }
+
+        /// <summary>
+        /// One poll: the manager as it stands, after which a step of a single poll moves on.
+        /// </summary>
+        public TransactionManager[] RetrieveTransactionManagers()
+        {
+            var manager = new TransactionManager { Transaction = _transaction, Status = Status() };
+            switch (_step)
+            {
+                case Step.Processing:
+                    Attach(approved: true);
+                    _step = Step.Receipts;
+                    break;
+                case Step.Receipts:
+                    Finish(Step.Completed);
+                    break;
+            }
+            return new[] { manager };
+        }
+
+        TransactionManagerStatusDetails Status()
+        {
+            switch (_step)
+            {
+                case Step.PaymentRequired:
+                    return new TransactionManagerStatusDetails
+                    {
+                        TransactionManagerStatus = 4,
+                        ReasonCode = 8,
+                        StatusData = new TransactionStartedPaymentRequired
+                        {
+                            ReasonCode = 8,
+                            SupportedPaymentProcessors = new[] { new TransactionStartedPaymentRequiredEntry { PaymentProcessorId = _paymentProcessorId, PaymentProcessorType = 1 } }
+                        }
+                    };
+                case Step.Processing:
+                    return new TransactionManagerStatusDetails { TransactionManagerStatus = 1, ReasonCode = 36, StatusData = new PaymentManagerProcessing { ReasonCode = 28 } };
+                case Step.Receipts:
+                    return new TransactionManagerStatusDetails { TransactionManagerStatus = 1, ReasonCode = 39 };
+                case Step.Completed:
+                    return new TransactionManagerStatusDetails { TransactionManagerStatus = 3, ReasonCode = 37 };
+                case Step.Cancelled:
+                    return new TransactionManagerStatusDetails { TransactionManagerStatus = 3 };
+                default:
+                    return new TransactionManagerStatusDetails();
+            }
+        }
+
+        bool IsCurrent(string id) => Guid.TryParse(id, out var transactionId) && transactionId == _transaction.Id;
+
+        /// <summary>
+        /// The transaction ends: completed (3) or cancelled (4), and its payment with it.
+        /// </summary>
+        void Finish(Step step)
+        {
+            _step = step;
+            _transaction.Status = step == Step.Completed ? 3 : 4;
+            foreach (var payment in _transaction.Payments ?? new Payment[0])
+                payment.Status = _transaction.Status;
+            Log($"Transaction {_transaction.Id} {(step == Step.Completed ? "completed" : "cancelled")}");
+        }
+
+        /// <summary>
+        /// The cardholder and merchant receipts of the payment, in its print data.
+        /// </summary>
+        void Attach(bool approved)
+        {
+            _receiptNumber++;
+            _transaction.Payments[0].PrintReceipts = new PrintReceipts
+            {
+                ReceiptPrintData = new[]
+                {
+                    Receipts.Create(1, _transaction, _options.Card, approved, _receiptNumber),
+                    Receipts.Create(2, _transaction, _options.Card, approved, _receiptNumber)
+                }
+            };
+        }
+
+        static FaultException<IntegrationRequestDataValidationError> Refuse(int errorCode, string reason)
+        {
+            Log($"Refused ({errorCode}): {reason}");
+            return new FaultException<IntegrationRequestDataValidationError>(new IntegrationRequestDataValidationError { ErrorCode = errorCode }, reason);
+        }
+
+        static void Log(string message) => Console.WriteLine("[TERMINAL] " + message);
+    }
+}
