@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using Resto.Front.Api;
 using Resto.Front.Api.Exceptions;
 using Resto.Front.Api.PaymentExternal.Common;
@@ -31,7 +32,8 @@ namespace Velletix.Example
                         var sum = decimal.Parse(args[1], CultureInfo.InvariantCulture);
                         var order = host.GetOrderById(host.OpenOrder(args.Length > 2 ? int.Parse(args[2]) : 1, sum));
                         processor.Pay(sum, order, host.CardPaymentType.Id, Guid.NewGuid(), null, null, host, host.Printer, host.ViewManager, context);
-                        host.Info($"Front: {sum} paid for order {order.Number}");
+                        var donations = host.GetOrderById(host.OpenOrder(order.Number, sum)).Donations.Sum(d => d.Sum);
+                        host.Info($"Front: {sum} paid for order {order.Number}, donations on the order: {donations}");
                         break;
                     case "refund":
                         var orderId = host.OpenOrder(int.Parse(args[2]), 0);

@@ -34,6 +34,17 @@ namespace Velletix.Integration.VelletixService
         {
         }
 
+        /// <summary>
+        /// Each asynchronous call runs its synchronous operation as a task (Mono does not dispatch
+        /// Task-returning operations), one at a time: Mono's client is not safe for calls from
+        /// several threads at once.
+        /// </summary>
+        private readonly object _channelLock = new object();
+
+        private Task Run(Action call) => Task.Run(() => { lock (_channelLock) call(); });
+
+        private Task<T> Run<T>(Func<T> call) => Task.Run(() => { lock (_channelLock) return call(); });
+
         public int RetrieveStatus()
         {
             return Channel.RetrieveStatus();
@@ -41,7 +52,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<int> RetrieveStatusAsync()
         {
-            return Task.Run(() => Channel.RetrieveStatus());
+            return Run(() => Channel.RetrieveStatus());
         }
 
         public TransactionManager[] RetrieveTransactionManagers()
@@ -51,7 +62,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<TransactionManager[]> RetrieveTransactionManagersAsync()
         {
-            return Task.Run(() => Channel.RetrieveTransactionManagers());
+            return Run(() => Channel.RetrieveTransactionManagers());
         }
 
         public TransactionManager RetrieveTransactionManager(string id)
@@ -61,7 +72,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<TransactionManager> RetrieveTransactionManagerAsync(string id)
         {
-            return Task.Run(() => Channel.RetrieveTransactionManager(id));
+            return Run(() => Channel.RetrieveTransactionManager(id));
         }
 
         public TransactionManagerStatusDetails RetrieveTransactionManagerStatus(string transactionManagerId)
@@ -71,7 +82,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<TransactionManagerStatusDetails> RetrieveTransactionManagerStatusAsync(string transactionManagerId)
         {
-            return Task.Run(() => Channel.RetrieveTransactionManagerStatus(transactionManagerId));
+            return Run(() => Channel.RetrieveTransactionManagerStatus(transactionManagerId));
         }
 
         public CardholderPaymentDeviceManager[] RetrieveCardholderPaymentDeviceManagers()
@@ -81,7 +92,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<CardholderPaymentDeviceManager[]> RetrieveCardholderPaymentDeviceManagersAsync()
         {
-            return Task.Run(() => Channel.RetrieveCardholderPaymentDeviceManagers());
+            return Run(() => Channel.RetrieveCardholderPaymentDeviceManagers());
         }
 
         public CardholderPaymentDeviceManager RetrieveCardholderPaymentDeviceManager(string id)
@@ -91,7 +102,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<CardholderPaymentDeviceManager> RetrieveCardholderPaymentDeviceManagerAsync(string id)
         {
-            return Task.Run(() => Channel.RetrieveCardholderPaymentDeviceManager(id));
+            return Run(() => Channel.RetrieveCardholderPaymentDeviceManager(id));
         }
 
         public CardholderPaymentDevice RetrieveCardholderPaymentDevice(string cardholderPaymentDeviceManagerId, string id)
@@ -101,7 +112,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<CardholderPaymentDevice> RetrieveCardholderPaymentDeviceAsync(string cardholderPaymentDeviceManagerId, string id)
         {
-            return Task.Run(() => Channel.RetrieveCardholderPaymentDevice(cardholderPaymentDeviceManagerId, id));
+            return Run(() => Channel.RetrieveCardholderPaymentDevice(cardholderPaymentDeviceManagerId, id));
         }
 
         public CardholderPaymentDevice[] RetrieveCardholderPaymentDevices(string cardholderPaymentDeviceManagerId)
@@ -111,7 +122,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<CardholderPaymentDevice[]> RetrieveCardholderPaymentDevicesAsync(string cardholderPaymentDeviceManagerId)
         {
-            return Task.Run(() => Channel.RetrieveCardholderPaymentDevices(cardholderPaymentDeviceManagerId));
+            return Run(() => Channel.RetrieveCardholderPaymentDevices(cardholderPaymentDeviceManagerId));
         }
 
         public void PerformLogOn(LogOnDetails logOnDetails)
@@ -121,7 +132,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task PerformLogOnAsync(LogOnDetails logOnDetails)
         {
-            return Task.Run(() => Channel.PerformLogOn(logOnDetails));
+            return Run(() => Channel.PerformLogOn(logOnDetails));
         }
 
         public void PerformLogOff()
@@ -131,7 +142,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task PerformLogOffAsync()
         {
-            return Task.Run(() => Channel.PerformLogOff());
+            return Run(() => Channel.PerformLogOff());
         }
 
         public Guid StartTransaction(TransactionDetails transactionDetails)
@@ -141,7 +152,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Guid> StartTransactionAsync(TransactionDetails transactionDetails)
         {
-            return Task.Run(() => Channel.StartTransaction(transactionDetails));
+            return Run(() => Channel.StartTransaction(transactionDetails));
         }
 
         public void CancelTransaction(string id, CancelTransactionDetails cancelTransactionDetails)
@@ -151,7 +162,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task CancelTransactionAsync(string id, CancelTransactionDetails cancelTransactionDetails)
         {
-            return Task.Run(() => Channel.CancelTransaction(id, cancelTransactionDetails));
+            return Run(() => Channel.CancelTransaction(id, cancelTransactionDetails));
         }
 
         public void ProcessingDecisionMadeAcquirerId(int acquirerId)
@@ -161,7 +172,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeAcquirerIdAsync(int acquirerId)
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadeAcquirerId(acquirerId));
+            return Run(() => Channel.ProcessingDecisionMadeAcquirerId(acquirerId));
         }
 
         public void ProcessingDecisionMadeCardAcceptorConnectivityToCardholderPaymentDevicesVerified(bool retry)
@@ -171,7 +182,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeCardAcceptorConnectivityToCardholderPaymentDevicesVerifiedAsync(bool retry)
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadeCardAcceptorConnectivityToCardholderPaymentDevicesVerified(retry));
+            return Run(() => Channel.ProcessingDecisionMadeCardAcceptorConnectivityToCardholderPaymentDevicesVerified(retry));
         }
 
         public void ProcessingDecisionMadeVerifyTransactionSummaryStorageAvailability()
@@ -181,7 +192,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeVerifyTransactionSummaryStorageAvailabilityAsync()
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadeVerifyTransactionSummaryStorageAvailability());
+            return Run(() => Channel.ProcessingDecisionMadeVerifyTransactionSummaryStorageAvailability());
         }
 
         public void ProcessingDecisionMadeVerifyManagedServiceConnectivity()
@@ -191,7 +202,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeVerifyManagedServiceConnectivityAsync()
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadeVerifyManagedServiceConnectivity());
+            return Run(() => Channel.ProcessingDecisionMadeVerifyManagedServiceConnectivity());
         }
 
         public void ProcessingDecisionMadeCardholderSignatureVerification(bool signatureValid)
@@ -201,7 +212,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeCardholderSignatureVerificationAsync(bool signatureValid)
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadeCardholderSignatureVerification(signatureValid));
+            return Run(() => Channel.ProcessingDecisionMadeCardholderSignatureVerification(signatureValid));
         }
 
         public void ProcessingDecisionMadeAddressVerificationResultVerification(bool resultAccepted)
@@ -211,7 +222,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeAddressVerificationResultVerificationAsync(bool resultAccepted)
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadeAddressVerificationResultVerification(resultAccepted));
+            return Run(() => Channel.ProcessingDecisionMadeAddressVerificationResultVerification(resultAccepted));
         }
 
         public void ProcessingDecisionMadeBypassPersonalIdentificationNumberEntry()
@@ -221,7 +232,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeBypassPersonalIdentificationNumberEntryAsync()
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadeBypassPersonalIdentificationNumberEntry());
+            return Run(() => Channel.ProcessingDecisionMadeBypassPersonalIdentificationNumberEntry());
         }
 
         public void ProcessingDecisionMadeVoiceReferral(VoiceReferralDetails voiceReferralDetails)
@@ -231,7 +242,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeVoiceReferralAsync(VoiceReferralDetails voiceReferralDetails)
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadeVoiceReferral(voiceReferralDetails));
+            return Run(() => Channel.ProcessingDecisionMadeVoiceReferral(voiceReferralDetails));
         }
 
         public void ProcessingDecisionMadePaymentResultConfirmation(bool resultAccepted)
@@ -241,7 +252,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadePaymentResultConfirmationAsync(bool resultAccepted)
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadePaymentResultConfirmation(resultAccepted));
+            return Run(() => Channel.ProcessingDecisionMadePaymentResultConfirmation(resultAccepted));
         }
 
         public string StartPayment(string id, PaymentDetails paymentDetails)
@@ -251,7 +262,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<string> StartPaymentAsync(string id, PaymentDetails paymentDetails)
         {
-            return Task.Run(() => Channel.StartPayment(id, paymentDetails));
+            return Run(() => Channel.StartPayment(id, paymentDetails));
         }
 
         public Transaction RetrieveTransaction(string id)
@@ -261,7 +272,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Transaction> RetrieveTransactionAsync(string id)
         {
-            return Task.Run(() => Channel.RetrieveTransaction(id));
+            return Run(() => Channel.RetrieveTransaction(id));
         }
 
         public Payment[] RetrievePayments(string transactionId)
@@ -271,7 +282,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Payment[]> RetrievePaymentsAsync(string transactionId)
         {
-            return Task.Run(() => Channel.RetrievePayments(transactionId));
+            return Run(() => Channel.RetrievePayments(transactionId));
         }
 
         public Payment RetrievePayment(string transactionId, string id)
@@ -281,7 +292,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Payment> RetrievePaymentAsync(string transactionId, string id)
         {
-            return Task.Run(() => Channel.RetrievePayment(transactionId, id));
+            return Run(() => Channel.RetrievePayment(transactionId, id));
         }
 
         public Transaction RetrieveTransactionManagerTransaction(string transactionManagerId, string id)
@@ -291,7 +302,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Transaction> RetrieveTransactionManagerTransactionAsync(string transactionManagerId, string id)
         {
-            return Task.Run(() => Channel.RetrieveTransactionManagerTransaction(transactionManagerId, id));
+            return Run(() => Channel.RetrieveTransactionManagerTransaction(transactionManagerId, id));
         }
 
         public Payment[] RetrieveTransactionManagerPayments(string transactionManagerId, string transactionId)
@@ -301,7 +312,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Payment[]> RetrieveTransactionManagerPaymentsAsync(string transactionManagerId, string transactionId)
         {
-            return Task.Run(() => Channel.RetrieveTransactionManagerPayments(transactionManagerId, transactionId));
+            return Run(() => Channel.RetrieveTransactionManagerPayments(transactionManagerId, transactionId));
         }
 
         public Payment RetrieveTransactionManagerPayment(string transactionManagerId, string transactionId, string id)
@@ -311,7 +322,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Payment> RetrieveTransactionManagerPaymentAsync(string transactionManagerId, string transactionId, string id)
         {
-            return Task.Run(() => Channel.RetrieveTransactionManagerPayment(transactionManagerId, transactionId, id));
+            return Run(() => Channel.RetrieveTransactionManagerPayment(transactionManagerId, transactionId, id));
         }
 
         public Currency[] RetrieveCurrencies()
@@ -321,7 +332,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Currency[]> RetrieveCurrenciesAsync()
         {
-            return Task.Run(() => Channel.RetrieveCurrencies());
+            return Run(() => Channel.RetrieveCurrencies());
         }
 
         public int RetrieveRemainingLoggedOnIdleCount()
@@ -331,7 +342,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<int> RetrieveRemainingLoggedOnIdleCountAsync()
         {
-            return Task.Run(() => Channel.RetrieveRemainingLoggedOnIdleCount());
+            return Run(() => Channel.RetrieveRemainingLoggedOnIdleCount());
         }
 
         public void ProcessingDecisionMadeCardholderElectronicReceiptDecision(ElectronicReceiptDetails electronicReceiptDetails)
@@ -341,7 +352,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeCardholderElectronicReceiptDecisionAsync(ElectronicReceiptDetails electronicReceiptDetails)
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadeCardholderElectronicReceiptDecision(electronicReceiptDetails));
+            return Run(() => Channel.ProcessingDecisionMadeCardholderElectronicReceiptDecision(electronicReceiptDetails));
         }
 
         public UpdateManager[] RetrieveUpdateManagers()
@@ -351,7 +362,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<UpdateManager[]> RetrieveUpdateManagersAsync()
         {
-            return Task.Run(() => Channel.RetrieveUpdateManagers());
+            return Run(() => Channel.RetrieveUpdateManagers());
         }
 
         public UpdateManager RetrieveUpdateManager(string id)
@@ -361,7 +372,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<UpdateManager> RetrieveUpdateManagerAsync(string id)
         {
-            return Task.Run(() => Channel.RetrieveUpdateManager(id));
+            return Run(() => Channel.RetrieveUpdateManager(id));
         }
 
         public DownloadManager RetrieveDownloadManager(string updateManagerId, string id)
@@ -371,7 +382,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<DownloadManager> RetrieveDownloadManagerAsync(string updateManagerId, string id)
         {
-            return Task.Run(() => Channel.RetrieveDownloadManager(updateManagerId, id));
+            return Run(() => Channel.RetrieveDownloadManager(updateManagerId, id));
         }
 
         public DownloadManager[] RetrieveDownloadManagers(string updateManagerId)
@@ -381,7 +392,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<DownloadManager[]> RetrieveDownloadManagersAsync(string updateManagerId)
         {
-            return Task.Run(() => Channel.RetrieveDownloadManagers(updateManagerId));
+            return Run(() => Channel.RetrieveDownloadManagers(updateManagerId));
         }
 
         public TransactionStorageManager[] RetrieveTransactionStorageManagers()
@@ -391,7 +402,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<TransactionStorageManager[]> RetrieveTransactionStorageManagersAsync()
         {
-            return Task.Run(() => Channel.RetrieveTransactionStorageManagers());
+            return Run(() => Channel.RetrieveTransactionStorageManagers());
         }
 
         public TransactionStorageManager RetrieveTransactionStorageManager(string id)
@@ -401,7 +412,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<TransactionStorageManager> RetrieveTransactionStorageManagerAsync(string id)
         {
-            return Task.Run(() => Channel.RetrieveTransactionStorageManager(id));
+            return Run(() => Channel.RetrieveTransactionStorageManager(id));
         }
 
         public void StartUploadLogData(LogUploadDetails logUploadDetails)
@@ -411,7 +422,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task StartUploadLogDataAsync(LogUploadDetails logUploadDetails)
         {
-            return Task.Run(() => Channel.StartUploadLogData(logUploadDetails));
+            return Run(() => Channel.StartUploadLogData(logUploadDetails));
         }
 
         public LogUploadManager[] RetrieveLogUploadManagers()
@@ -421,7 +432,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<LogUploadManager[]> RetrieveLogUploadManagersAsync()
         {
-            return Task.Run(() => Channel.RetrieveLogUploadManagers());
+            return Run(() => Channel.RetrieveLogUploadManagers());
         }
 
         public LogUploadManager RetrieveLogUploadManager(string id)
@@ -431,7 +442,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<LogUploadManager> RetrieveLogUploadManagerAsync(string id)
         {
-            return Task.Run(() => Channel.RetrieveLogUploadManager(id));
+            return Run(() => Channel.RetrieveLogUploadManager(id));
         }
 
         public void StartStoredTransactionSubmission(StoredTransactionSubmissionDetails storedTransactionSubmissionDetails)
@@ -441,7 +452,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task StartStoredTransactionSubmissionAsync(StoredTransactionSubmissionDetails storedTransactionSubmissionDetails)
         {
-            return Task.Run(() => Channel.StartStoredTransactionSubmission(storedTransactionSubmissionDetails));
+            return Run(() => Channel.StartStoredTransactionSubmission(storedTransactionSubmissionDetails));
         }
 
         public string RetrieveProductVersionNumber()
@@ -451,7 +462,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<string> RetrieveProductVersionNumberAsync()
         {
-            return Task.Run(() => Channel.RetrieveProductVersionNumber());
+            return Run(() => Channel.RetrieveProductVersionNumber());
         }
 
         public void StartInstallUpdate(string id, InstallUpdateDetails installUpdateDetails)
@@ -461,7 +472,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task StartInstallUpdateAsync(string id, InstallUpdateDetails installUpdateDetails)
         {
-            return Task.Run(() => Channel.StartInstallUpdate(id, installUpdateDetails));
+            return Run(() => Channel.StartInstallUpdate(id, installUpdateDetails));
         }
 
         public DepartmentCashbackRange[] RetrieveDepartmentCashbackRanges()
@@ -471,7 +482,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<DepartmentCashbackRange[]> RetrieveDepartmentCashbackRangesAsync()
         {
-            return Task.Run(() => Channel.RetrieveDepartmentCashbackRanges());
+            return Run(() => Channel.RetrieveDepartmentCashbackRanges());
         }
 
         public int[] RetrieveAllowedAuthorizationTypes()
@@ -481,7 +492,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<int[]> RetrieveAllowedAuthorizationTypesAsync()
         {
-            return Task.Run(() => Channel.RetrieveAllowedAuthorizationTypes());
+            return Run(() => Channel.RetrieveAllowedAuthorizationTypes());
         }
 
         public int[] RetrieveAllowedCardholderEngagementMethods()
@@ -491,7 +502,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<int[]> RetrieveAllowedCardholderEngagementMethodsAsync()
         {
-            return Task.Run(() => Channel.RetrieveAllowedCardholderEngagementMethods());
+            return Run(() => Channel.RetrieveAllowedCardholderEngagementMethods());
         }
 
         public Department[] RetrieveDepartments()
@@ -501,7 +512,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<Department[]> RetrieveDepartmentsAsync()
         {
-            return Task.Run(() => Channel.RetrieveDepartments());
+            return Run(() => Channel.RetrieveDepartments());
         }
 
         public ReportManager[] RetrieveReportManagers()
@@ -511,7 +522,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<ReportManager[]> RetrieveReportManagersAsync()
         {
-            return Task.Run(() => Channel.RetrieveReportManagers());
+            return Run(() => Channel.RetrieveReportManagers());
         }
 
         public ReportManager RetrieveReportManager(string id)
@@ -521,7 +532,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<ReportManager> RetrieveReportManagerAsync(string id)
         {
-            return Task.Run(() => Channel.RetrieveReportManager(id));
+            return Run(() => Channel.RetrieveReportManager(id));
         }
 
         public void StartGenerateReport(string id, ReportDetails reportDetails)
@@ -531,7 +542,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task StartGenerateReportAsync(string id, ReportDetails reportDetails)
         {
-            return Task.Run(() => Channel.StartGenerateReport(id, reportDetails));
+            return Run(() => Channel.StartGenerateReport(id, reportDetails));
         }
 
         public PrognosticManager[] RetrievePrognosticManagers()
@@ -541,7 +552,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<PrognosticManager[]> RetrievePrognosticManagersAsync()
         {
-            return Task.Run(() => Channel.RetrievePrognosticManagers());
+            return Run(() => Channel.RetrievePrognosticManagers());
         }
 
         public PrognosticManager RetrievePrognosticManager(string id)
@@ -551,7 +562,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<PrognosticManager> RetrievePrognosticManagerAsync(string id)
         {
-            return Task.Run(() => Channel.RetrievePrognosticManager(id));
+            return Run(() => Channel.RetrievePrognosticManager(id));
         }
 
         public void ProcessingDecisionMadeProductInstallation(bool installationTriggered)
@@ -561,7 +572,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeProductInstallationAsync(bool installationTriggered)
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadeProductInstallation(installationTriggered));
+            return Run(() => Channel.ProcessingDecisionMadeProductInstallation(installationTriggered));
         }
 
         public void RequestTokenPayment(string id, RequestTokenPaymentDetails requestTokenPaymentDetails)
@@ -571,7 +582,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task RequestTokenPaymentAsync(string id, RequestTokenPaymentDetails requestTokenPaymentDetails)
         {
-            return Task.Run(() => Channel.RequestTokenPayment(id, requestTokenPaymentDetails));
+            return Run(() => Channel.RequestTokenPayment(id, requestTokenPaymentDetails));
         }
 
         public void ProcessingDecisionMadeVendResult(VendResultDetails vendResult)
@@ -581,7 +592,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeVendResultAsync(VendResultDetails vendResult)
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadeVendResult(vendResult));
+            return Run(() => Channel.ProcessingDecisionMadeVendResult(vendResult));
         }
 
         public void ProcessingDecisionMadeExtendTimeout()
@@ -591,7 +602,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadeExtendTimeoutAsync()
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadeExtendTimeout());
+            return Run(() => Channel.ProcessingDecisionMadeExtendTimeout());
         }
 
         public UtilityManagerStatusDetails RetrieveUtilityStatus()
@@ -601,7 +612,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<UtilityManagerStatusDetails> RetrieveUtilityStatusAsync()
         {
-            return Task.Run(() => Channel.RetrieveUtilityStatus());
+            return Run(() => Channel.RetrieveUtilityStatus());
         }
 
         public void CardCaptureRequest(CardCaptureDetails cardCaptureRequestDetails)
@@ -611,7 +622,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task CardCaptureRequestAsync(CardCaptureDetails cardCaptureRequestDetails)
         {
-            return Task.Run(() => Channel.CardCaptureRequest(cardCaptureRequestDetails));
+            return Run(() => Channel.CardCaptureRequest(cardCaptureRequestDetails));
         }
 
         public void CancelCardCaptureRequest(string cardCaptureId)
@@ -621,7 +632,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task CancelCardCaptureRequestAsync(string cardCaptureId)
         {
-            return Task.Run(() => Channel.CancelCardCaptureRequest(cardCaptureId));
+            return Run(() => Channel.CancelCardCaptureRequest(cardCaptureId));
         }
 
         public void CheckForUpdates()
@@ -631,7 +642,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task CheckForUpdatesAsync()
         {
-            return Task.Run(() => Channel.CheckForUpdates());
+            return Run(() => Channel.CheckForUpdates());
         }
 
         public void ProcessingDecisionMadePrintingComplete()
@@ -641,7 +652,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task ProcessingDecisionMadePrintingCompleteAsync()
         {
-            return Task.Run(() => Channel.ProcessingDecisionMadePrintingComplete());
+            return Run(() => Channel.ProcessingDecisionMadePrintingComplete());
         }
 
         public PrintResponse printRequest(PrintRequest printRequest1)
@@ -651,7 +662,7 @@ namespace Velletix.Integration.VelletixService
 
         public Task<PrintResponse> printRequestAsync(PrintRequest printRequest)
         {
-            return Task.Run(() => Channel.printRequest(printRequest));
+            return Run(() => Channel.printRequest(printRequest));
         }
     }
 }

@@ -46,5 +46,13 @@ namespace VelletixTerminal
         [OperationContract(Action = Op + "RetrieveTransaction", ReplyAction = Op + "RetrieveTransactionResponse")]
         [FaultContract(typeof(IntegrationRequestDataValidationError), Action = Op + "RetrieveTransactionIntegrationRequestDataValidationErrorFault", Name = "IntegrationRequestDataValidationError")]
         Transaction RetrieveTransaction(string id);
+
+        [OperationContract(Action = Op + "ProcessingDecisionMadeCardholderSignatureVerification", ReplyAction = Op + "ProcessingDecisionMadeCardholderSignatureVerificationResponse")]
+        [FaultContract(typeof(IntegrationRequestDataValidationError), Action = Op + "ProcessingDecisionMadeCardholderSignatureVerificationIntegrationRequestDataValidationErrorFault", Name = "IntegrationRequestDataValidationError")]
+        void ProcessingDecisionMadeCardholderSignatureVerification(bool signatureValid);
+
+        [OperationContract(Action = Op + "ProcessingDecisionMadeVoiceReferral", ReplyAction = Op + "ProcessingDecisionMadeVoiceReferralResponse")]
+        [FaultContract(typeof(IntegrationRequestDataValidationError), Action = Op + "ProcessingDecisionMadeVoiceReferralIntegrationRequestDataValidationErrorFault", Name = "IntegrationRequestDataValidationError")]
+        void ProcessingDecisionMadeVoiceReferral(VoiceReferralDetails voiceReferralDetails);
     }
 }

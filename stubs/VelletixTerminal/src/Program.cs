@@ -11,7 +11,7 @@ namespace VelletixTerminal
     /// <summary>
     /// The cardholder's card: what the terminal does once a payment starts.
     /// </summary>
-    public enum CardKind { Pin }
+    public enum CardKind { Pin, Signature, Declined, Referral }
 
     /// <summary>
     /// What the terminal is started with: its address, the credentials it accepts and the cardholder's side.
@@ -23,6 +23,7 @@ namespace VelletixTerminal
         public string Pin { get; set; } = "1234";
         public int DepartmentId { get; set; } = 1;
         public CardKind Card { get; set; }
+        public decimal Tip { get; set; }
 
         public static TerminalOptions Parse(string[] args)
         {
@@ -37,6 +38,7 @@ namespace VelletixTerminal
                     case "--pin": options.Pin = value; break;
                     case "--department": options.DepartmentId = int.Parse(value, CultureInfo.InvariantCulture); break;
                     case "--card": options.Card = (CardKind)Enum.Parse(typeof(CardKind), value, true); break;
+                    case "--tip": options.Tip = decimal.Parse(value, CultureInfo.InvariantCulture); break;
                     default: throw new ArgumentException("Unknown option " + args[i]);
                 }
             }
@@ -73,7 +75,7 @@ namespace VelletixTerminal
         {
             var options = TerminalOptions.Parse(args);
             Open(new Terminal(options), options.Address);
-            Console.WriteLine($"[TERMINAL] Listening at {options.Address}: user {options.User}, department {options.DepartmentId}, {options.Card} card. Stop with Ctrl+C.");
+            Console.WriteLine($"[TERMINAL] Listening at {options.Address}: user {options.User}, department {options.DepartmentId}, {options.Card} card, tip {options.Tip}. Stop with Ctrl+C.");
             Thread.Sleep(Timeout.Infinite);
         }
     }

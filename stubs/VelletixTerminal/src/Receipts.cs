@@ -33,7 +33,7 @@ namespace VelletixTerminal
                     Acquirer = new Acquirer { CardAcceptorNumber = "M1000001", TerminalId = "T0000042", MessageNumber = number.ToString("D4") },
                     CardDetails = new IntegratedCircuitCardDetails
                     {
-                        PrimaryAccountNumber = "************0119",
+                        PrimaryAccountNumber = "************" + (card == CardKind.Pin ? "0119" : "4242"),
                         ApplicationLabel = "VISA CREDIT",
                         ApplicationIdentifier = "A0000000031010",
                         ApplicationPrimaryAccountNumberSequenceNumber = "01",
@@ -53,7 +53,7 @@ namespace VelletixTerminal
                         TransactionOutcome = approved ? 1 : 2,
                         TextMessage = approved ? "AUTH CODE: " + number.ToString("D6") : "Cardholder should contact issuer"
                     },
-                    CardholderVerificationMethod = 3
+                    CardholderVerificationMethod = card == CardKind.Signature ? 2 : 3
                 }
             };
         }

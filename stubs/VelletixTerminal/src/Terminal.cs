@@ -3,6 +3,7 @@
 // cardholder's side comes from the options it is started with.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ServiceModel;
 using Velletix.Integration.VelletixService;
 
@@ -18,7 +19,7 @@ namespace VelletixTerminal
         /// Where the one transaction manager stands; each step shows a reason code, and the steps
         /// of a single poll move on by themselves.
         /// </summary>
-        enum Step { Idle, PaymentRequired, Processing, Receipts, Completed, Cancelled }
+        enum Step { Idle, Gratuity, PaymentRequired, Processing, Signature, VoiceReferral, Declined, Receipts, Completed, Cancelled }
 
         readonly TerminalOptions _options;
         readonly Guid _paymentProcessorId = Guid.NewGuid();
@@ -67,7 +68,7 @@ namespace VelletixTerminal
                 CardAcceptorTransactionReference = transactionDetails.CardAcceptorTransactionReference
             };
             _transactions.Add(_transaction.Id, _transaction);
-            _step = Step.PaymentRequired;
+            _step = _options.Tip > 0 ? Step.Gratuity : Step.PaymentRequired;
             Log($"Transaction {_transaction.Id} started: type {transactionDetails.AuthorizationType}, amount {transactionDetails.Amount}, reference {transactionDetails.CardAcceptorTransactionReference}");
             return _transaction.Id;
         }
@@ -79,9 +80,53 @@ namespace VelletixTerminal
 
             var payment = new Payment { Id = Guid.NewGuid().ToString(), Status = 2, AuthorizationType = _transaction.AuthorizationType };
             _transaction.Payments = new[] { payment };
-            _step = Step.Processing;
-            Log($"Payment {payment.Id} of {paymentDetails.PaymentAmount} started with the {_options.Card} card");
+            switch (_options.Card)
+            {
+                case CardKind.Signature:
+                    Attach(approved: true);
+                    _step = Step.Signature;
+                    break;
+                case CardKind.Declined:
+                    Attach(approved: false);
+                    _step = Step.Declined;
+                    break;
+                case CardKind.Referral:
+                    _step = Step.VoiceReferral;
+                    break;
+                default:
+                    _step = Step.Processing;
+                    break;
+            }
+            var additional = string.Join(", ", (paymentDetails.AdditionalAmounts ?? new Dictionary<int, decimal>()).Select(x => $"type {x.Key}: {x.Value}"));
+            Log($"Payment {payment.Id} of {paymentDetails.PaymentAmount} (additional amounts: {additional}) started with the {_options.Card} card");
             return payment.Id;
+        }
+
+        public void ProcessingDecisionMadeCardholderSignatureVerification(bool signatureValid)
+        {
+            if (_step != Step.Signature)
+                throw Refuse(1, "No signature to verify");
+            Log("Signature " + (signatureValid ? "accepted" : "refused"));
+            Finish(signatureValid ? Step.Completed : Step.Cancelled);
+        }
+
+        /// <summary>
+        /// A referral answered No is declined; Yes authorizes the payment.
+        /// </summary>
+        public void ProcessingDecisionMadeVoiceReferral(VoiceReferralDetails voiceReferralDetails)
+        {
+            if (_step != Step.VoiceReferral)
+                throw Refuse(1, "No voice referral is waiting");
+            Log("Voice referral " + (voiceReferralDetails.Decision ? "authorized" : "declined"));
+            if (voiceReferralDetails.Decision)
+            {
+                _step = Step.Processing;
+            }
+            else
+            {
+                Attach(approved: false);
+                _step = Step.Declined;
+            }
         }
 
         public void CancelTransaction(string id, CancelTransactionDetails cancelTransactionDetails)
@@ -107,6 +152,12 @@ namespace VelletixTerminal
             var manager = new TransactionManager { Transaction = _transaction, Status = Status() };
             switch (_step)
             {
+                case Step.Gratuity:
+                    _transaction.Amount.Gratuity = _options.Tip;
+                    _transaction.Amount.TotalAmount = _transaction.Amount.Amount + _options.Tip;
+                    Log($"Gratuity of {_options.Tip} added by the cardholder");
+                    _step = Step.PaymentRequired;
+                    break;
                 case Step.Processing:
                     Attach(approved: true);
                     _step = Step.Receipts;
@@ -122,6 +173,8 @@ namespace VelletixTerminal
         {
             switch (_step)
             {
+                case Step.Gratuity:
+                    return new TransactionManagerStatusDetails { TransactionManagerStatus = 5, ReasonCode = 12 };
                 case Step.PaymentRequired:
                     return new TransactionManagerStatusDetails
                     {
@@ -135,6 +188,12 @@ namespace VelletixTerminal
                     };
                 case Step.Processing:
                     return new TransactionManagerStatusDetails { TransactionManagerStatus = 1, ReasonCode = 36, StatusData = new PaymentManagerProcessing { ReasonCode = 28 } };
+                case Step.Signature:
+                    return new TransactionManagerStatusDetails { TransactionManagerStatus = 4, ReasonCode = 36, StatusData = new PaymentManagerProcessing { ReasonCode = 23 } };
+                case Step.VoiceReferral:
+                    return new TransactionManagerStatusDetails { TransactionManagerStatus = 4, ReasonCode = 36, StatusData = new PaymentManagerProcessing { ReasonCode = 30 } };
+                case Step.Declined:
+                    return new TransactionManagerStatusDetails { TransactionManagerStatus = 1, ReasonCode = 36, StatusData = new PaymentManagerProcessing { ReasonCode = 32 } };
                 case Step.Receipts:
                     return new TransactionManagerStatusDetails { TransactionManagerStatus = 1, ReasonCode = 39 };
                 case Step.Completed:
