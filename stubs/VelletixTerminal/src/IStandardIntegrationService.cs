@@ -54,5 +54,30 @@ namespace VelletixTerminal
         [OperationContract(Action = Op + "ProcessingDecisionMadeVoiceReferral", ReplyAction = Op + "ProcessingDecisionMadeVoiceReferralResponse")]
         [FaultContract(typeof(IntegrationRequestDataValidationError), Action = Op + "ProcessingDecisionMadeVoiceReferralIntegrationRequestDataValidationErrorFault", Name = "IntegrationRequestDataValidationError")]
         void ProcessingDecisionMadeVoiceReferral(VoiceReferralDetails voiceReferralDetails);
+
+        [OperationContract(Action = Op + "StartStoredTransactionSubmission", ReplyAction = Op + "StartStoredTransactionSubmissionResponse")]
+        [FaultContract(typeof(IntegrationRequestDataValidationError), Action = Op + "StartStoredTransactionSubmissionIntegrationRequestDataValidationErrorFault", Name = "IntegrationRequestDataValidationError")]
+        void StartStoredTransactionSubmission(StoredTransactionSubmissionDetails storedTransactionSubmissionDetails);
+
+        [OperationContract(Action = Op + "RetrieveTransactionStorageManagers", ReplyAction = Op + "RetrieveTransactionStorageManagersResponse")]
+        TransactionStorageManager[] RetrieveTransactionStorageManagers();
+
+        [OperationContract(Action = Op + "CheckForUpdates", ReplyAction = Op + "CheckForUpdatesResponse")]
+        [FaultContract(typeof(IntegrationRequestDataValidationError), Action = Op + "CheckForUpdatesIntegrationRequestDataValidationErrorFault", Name = "IntegrationRequestDataValidationError")]
+        void CheckForUpdates();
+
+        [OperationContract(Action = Op + "RetrieveUpdateManagers", ReplyAction = Op + "RetrieveUpdateManagersResponse")]
+        UpdateManager[] RetrieveUpdateManagers();
+
+        [OperationContract(Action = Op + "StartInstallUpdate", ReplyAction = Op + "StartInstallUpdateResponse")]
+        [FaultContract(typeof(IntegrationRequestDataValidationError), Action = Op + "StartInstallUpdateIntegrationRequestDataValidationErrorFault", Name = "IntegrationRequestDataValidationError")]
+        void StartInstallUpdate(string id, InstallUpdateDetails installUpdateDetails);
+
+        [OperationContract(Action = Op + "StartUploadLogData", ReplyAction = Op + "StartUploadLogDataResponse")]
+        [FaultContract(typeof(IntegrationRequestDataValidationError), Action = Op + "StartUploadLogDataIntegrationRequestDataValidationErrorFault", Name = "IntegrationRequestDataValidationError")]
+        void StartUploadLogData(LogUploadDetails logUploadDetails);
+
+        [OperationContract(Action = Op + "RetrieveLogUploadManagers", ReplyAction = Op + "RetrieveLogUploadManagersResponse")]
+        LogUploadManager[] RetrieveLogUploadManagers();
     }
 }

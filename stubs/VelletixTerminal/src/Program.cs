@@ -24,6 +24,7 @@ namespace VelletixTerminal
         public int DepartmentId { get; set; } = 1;
         public CardKind Card { get; set; }
         public decimal Tip { get; set; }
+        public string[] Updates { get; set; } = new string[0];
 
         public static TerminalOptions Parse(string[] args)
         {
@@ -39,6 +40,7 @@ namespace VelletixTerminal
                     case "--department": options.DepartmentId = int.Parse(value, CultureInfo.InvariantCulture); break;
                     case "--card": options.Card = (CardKind)Enum.Parse(typeof(CardKind), value, true); break;
                     case "--tip": options.Tip = decimal.Parse(value, CultureInfo.InvariantCulture); break;
+                    case "--updates": options.Updates = value.Split(','); break;
                     default: throw new ArgumentException("Unknown option " + args[i]);
                 }
             }
@@ -75,7 +77,7 @@ namespace VelletixTerminal
         {
             var options = TerminalOptions.Parse(args);
             Open(new Terminal(options), options.Address);
-            Console.WriteLine($"[TERMINAL] Listening at {options.Address}: user {options.User}, department {options.DepartmentId}, {options.Card} card, tip {options.Tip}. Stop with Ctrl+C.");
+            Console.WriteLine($"[TERMINAL] Listening at {options.Address}: user {options.User}, department {options.DepartmentId}, {options.Card} card, tip {options.Tip}, updates {string.Join(",", options.Updates)}. Stop with Ctrl+C.");
             Thread.Sleep(Timeout.Infinite);
         }
     }

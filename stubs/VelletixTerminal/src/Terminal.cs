@@ -28,9 +28,27 @@ namespace VelletixTerminal
         Step _step = Step.Idle;
         int _receiptNumber;
 
+        /// <summary>
+        /// Completed transactions wait here until a submission sends them.
+        /// </summary>
+        readonly List<Transaction> _stored = new List<Transaction>();
+        bool _submitting;
+
+        readonly Guid _updateManagerId = Guid.NewGuid();
+        readonly List<string> _available;
+        readonly List<PendingUpdateDetails> _pending = new List<PendingUpdateDetails>();
+        int _downloadProgress = -1;
+
+        /// <summary>
+        /// The log upload's statuses (as LogManagerStatus) and percentages, one a poll.
+        /// </summary>
+        static readonly int[,] UploadStages = { { 1, 10 }, { 2, 20 }, { 4, 35 }, { 5, 50 }, { 7, 65 }, { 8, 80 }, { 10, 90 }, { 11, 100 } };
+        int _uploadStage = -1;
+
         public Terminal(TerminalOptions options)
         {
             _options = options;
+            _available = new List<string>(options.Updates);
         }
 
         public bool IsLoggedOn { get; private set; }
@@ -169,6 +187,99 @@ namespace VelletixTerminal
             return new[] { manager };
         }
 
+        public void StartStoredTransactionSubmission(StoredTransactionSubmissionDetails storedTransactionSubmissionDetails)
+        {
+            _submitting = true;
+            Log($"Submission of {_stored.Count} stored transactions started (full settlement: {storedTransactionSubmissionDetails.PerformFullSettlement})");
+        }
+
+        /// <summary>
+        /// One poll: while submitting, one stored transaction is sent (status 3); then idle (1).
+        /// </summary>
+        public TransactionStorageManager[] RetrieveTransactionStorageManagers()
+        {
+            var manager = new TransactionStorageManager { OutstandingTransactionSummarySubmissions = _stored.Count, SubmissionStatus = 1 };
+            if (_submitting && _stored.Count > 0)
+            {
+                manager.SubmissionStatus = 3;
+                Log($"Transaction {_stored[0].Id} submitted");
+                _stored.RemoveAt(0);
+            }
+            else
+            {
+                _submitting = false;
+            }
+            return new[] { manager };
+        }
+
+        public void CheckForUpdates()
+        {
+            if (_available.Count > 0 && _downloadProgress < 0)
+                _downloadProgress = 0;
+            Log($"Check for updates: {_available.Count} to download");
+        }
+
+        /// <summary>
+        /// One poll: a download rises by a quarter; once complete, its updates are pending and the
+        /// manager is idle (2) again.
+        /// </summary>
+        public UpdateManager[] RetrieveUpdateManagers()
+        {
+            var downloading = _downloadProgress >= 0;
+            var manager = new UpdateManager
+            {
+                Id = _updateManagerId,
+                Status = downloading ? 3 : 2,
+                PendingUpdateInformation = _pending.ToArray(),
+                DownloadManagers = new[]
+                {
+                    new DownloadManager
+                    {
+                        Status = downloading ? DownloadManagerStatus.PerformingDownload : _pending.Count > 0 ? DownloadManagerStatus.DownloadComplete : DownloadManagerStatus.NoStatus,
+                        DownloadProgressPercentage = downloading ? _downloadProgress : _pending.Count > 0 ? 100 : 0
+                    }
+                }
+            };
+            if (downloading && (_downloadProgress += 25) > 100)
+            {
+                _pending.AddRange(_available.Select(v => new PendingUpdateDetails { DeviceId = "T0000042", DeviceTypeId = "CPD", Version = v, EarliestApplicationDate = DateTime.Today, LatestApplicationDate = DateTime.Today.AddDays(30) }));
+                _available.Clear();
+                _downloadProgress = -1;
+                Log($"Updates downloaded: {_pending.Count} pending");
+            }
+            return new[] { manager };
+        }
+
+        public void StartInstallUpdate(string id, InstallUpdateDetails installUpdateDetails)
+        {
+            if (id != _updateManagerId.ToString() || _pending.RemoveAll(u => u.Version == installUpdateDetails.Version) == 0)
+                throw Refuse(1, $"No pending update {installUpdateDetails.Version} in update manager {id}");
+            Log($"Update {installUpdateDetails.Version} installed");
+        }
+
+        public void StartUploadLogData(LogUploadDetails logUploadDetails)
+        {
+            if (logUploadDetails.InclusiveFromDateTime > logUploadDetails.InclusiveToDateTime)
+                throw Refuse(1, "The log range ends before it starts");
+            _uploadStage = 0;
+            Log($"Log upload from {logUploadDetails.InclusiveFromDateTime:u} to {logUploadDetails.InclusiveToDateTime:u} started");
+        }
+
+        /// <summary>
+        /// One poll: the upload's stage, after which it moves to the next until complete (11, 100%).
+        /// </summary>
+        public LogUploadManager[] RetrieveLogUploadManagers()
+        {
+            var manager = new LogUploadManager();
+            if (_uploadStage >= 0)
+            {
+                manager.Status = UploadStages[_uploadStage, 0];
+                manager.ProgressPercentage = UploadStages[_uploadStage, 1];
+                _uploadStage = Math.Min(_uploadStage + 1, UploadStages.GetLength(0) - 1);
+            }
+            return new[] { manager };
+        }
+
         TransactionManagerStatusDetails Status()
         {
             switch (_step)
@@ -214,6 +325,8 @@ namespace VelletixTerminal
         {
             _step = step;
             _transaction.Status = step == Step.Completed ? 3 : 4;
+            if (step == Step.Completed)
+                _stored.Add(_transaction);
             foreach (var payment in _transaction.Payments ?? new Payment[0])
                 payment.Status = _transaction.Status;
             Log($"Transaction {_transaction.Id} {(step == Step.Completed ? "completed" : "cancelled")}");
