@@ -89,8 +89,9 @@ namespace Resto.Front.Api.Velletix
 
         #region IPublisherCallback
         /// <summary>
-        /// Called for each submission step; at Started it asks the user to confirm, and cancelling
-        /// throws OperationCanceledException so the caller ends the run quietly.
+        /// Called for each submission step; at the first report (NotSet, before any real status) it
+        /// asks the user to confirm, and cancelling throws OperationCanceledException so the caller
+        /// ends the run quietly.
         /// </summary>
         public void OnTransactionStorageSubmission(int summary, TransactionStorageSubmissionStatus status)
         {
