@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Resto.Front.Api.Velletix;
 using Velletix.Integration;
 using Velletix.Integration.Interfaces;
@@ -14,7 +15,7 @@ namespace Velletix.Tests
     public class ServiceMenuJobTests
     {
         [Fact]
-        public void SubmissionAfterTwoSalesReportsTwoOutstandingThenNoneAndIdle()
+        public async Task SubmissionAfterTwoSalesReportsTwoOutstandingThenNoneAndIdle()
         {
             using (new FrontConsole())
             using (Front.OpenTerminal(new TerminalOptions(), out var terminal))
@@ -28,7 +29,7 @@ namespace Velletix.Tests
                 service.OnTransactionStorageSubmission += report;
                 try
                 {
-                    service.StartStoredTransactionSubmissionAsync().Wait();
+                    await service.StartStoredTransactionSubmissionAsync();
                 }
                 finally
                 {
@@ -44,7 +45,7 @@ namespace Velletix.Tests
         }
 
         [Fact]
-        public void UpdateCheckDownloadsPendingUpdateThatTheInstallerInstallsOnce()
+        public async Task UpdateCheckDownloadsPendingUpdateThatTheInstallerInstallsOnce()
         {
             using (var console = new FrontConsole())
             using (Front.OpenTerminal(new TerminalOptions { Updates = new[] { "2.1.0" } }, out var terminal))
@@ -53,24 +54,24 @@ namespace Velletix.Tests
                 var manager = new Velletix.Integration.Managers.UpdateManager(
                     VelletixServiceConfiguration.GetService<StandardIntegrationServiceClient>(), VelletixServiceConfiguration.GetService<ITerminalSettings>());
 
-                updates.UpdateAsync().Wait();
+                await updates.UpdateAsync();
                 var progress = new List<int>();
-                var status = manager.GetUpdateStatus().Result;
-                for (; status.UpdateStatus != UpdateManagerStatus.Idle; status = manager.GetUpdateStatus().Result)
+                var status = await manager.GetUpdateStatus();
+                for (; status.UpdateStatus != UpdateManagerStatus.Idle; status = await manager.GetUpdateStatus())
                     progress.Add(status.Progress);
 
                 Assert.Equal(progress.OrderBy(p => p), progress);
                 Assert.Equal(100, progress.Last());
                 Assert.Equal(DownloaderStatus.DownloadComplete, status.Status);
                 Assert.True(status.NeedInstall);
-                Assert.True(updates.CheckRunInstaller().Result);
+                Assert.True(await updates.CheckRunInstaller());
                 Assert.Contains("[TERMINAL] Update 2.1.0 installed", console.Text);
-                Assert.False(updates.CheckRunInstaller().Result);
+                Assert.False(await updates.CheckRunInstaller());
             }
         }
 
         [Fact]
-        public void LogUploadReportsRisingProgressEndingComplete()
+        public async Task LogUploadReportsRisingProgressEndingComplete()
         {
             using (new FrontConsole())
             using (Front.OpenTerminal(new TerminalOptions(), out var terminal))
@@ -79,7 +80,7 @@ namespace Velletix.Tests
                 var reports = new List<(int Percent, LogManagerStatus Status)>();
                 logs.OnLogUpload += (percent, status) => reports.Add((percent, status));
 
-                logs.UploadLogAsync(DateTime.Today.AddDays(-7), DateTime.Today).Wait();
+                await logs.UploadLogAsync(DateTime.Today.AddDays(-7), DateTime.Today);
 
                 Assert.Equal(reports.Select(r => r.Percent).OrderBy(p => p), reports.Select(r => r.Percent));
                 Assert.Contains(reports, r => r.Status == LogManagerStatus.UploadingLogData);
