@@ -30,9 +30,10 @@ namespace Velletix.Example
                 {
                     case "pay":
                         var sum = decimal.Parse(args[1], CultureInfo.InvariantCulture);
-                        var order = host.GetOrderById(host.OpenOrder(args.Length > 2 ? int.Parse(args[2]) : 1, sum));
+                        var paidOrderId = host.OpenOrder(args.Length > 2 ? int.Parse(args[2]) : 1, sum);
+                        var order = host.GetOrderById(paidOrderId);
                         processor.Pay(sum, order, host.CardPaymentType.Id, Guid.NewGuid(), null, null, host, host.Printer, host.ViewManager, context);
-                        var donations = host.GetOrderById(host.OpenOrder(order.Number, sum)).Donations.Sum(d => d.Sum);
+                        var donations = host.GetOrderById(paidOrderId).Donations.Sum(d => d.Sum);
                         host.Info($"Front: {sum} paid for order {order.Number}, donations on the order: {donations}");
                         break;
                     case "refund":
