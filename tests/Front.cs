@@ -19,7 +19,7 @@ namespace Velletix.Tests
         public static ServiceHost OpenTerminal(TerminalOptions options, out Terminal terminal)
         {
             terminal = new Terminal(options);
-            return VelletixTerminal.Program.Open(terminal, options.Address);
+            return VelletixTerminal.Program.Open(terminal, options);
         }
 
         public static IExternalPaymentProcessor Processor() => VelletixServiceConfiguration.GetService<IExternalPaymentProcessor>();

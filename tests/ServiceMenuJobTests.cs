@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
+using System.ServiceModel;
 using System.Threading.Tasks;
 using Resto.Front.Api.Velletix;
 using Velletix.Integration;
@@ -45,28 +47,39 @@ namespace Velletix.Tests
         }
 
         [Fact]
-        public async Task UpdateCheckDownloadsPendingUpdateThatTheInstallerInstallsOnce()
+        public async Task UpdateCheckPushesDownloadThenPendingUpdateThatTheInstallerInstallsOnce()
         {
             using (var console = new FrontConsole())
             using (Front.OpenTerminal(new TerminalOptions { Updates = new[] { "2.1.0" } }, out var terminal))
             {
-                var updates = VelletixServiceConfiguration.GetService<IUpdateService>();
-                var manager = new Velletix.Integration.Managers.UpdateManager(
-                    VelletixServiceConfiguration.GetService<StandardIntegrationServiceClient>(), VelletixServiceConfiguration.GetService<ITerminalSettings>());
+                var pushed = new PushedUpdates();
+                var subscriber = new PublisherClient(new InstanceContext(pushed), "WSDualHttpBinding_IPublisher");
+                try
+                {
+                    subscriber.Subscribe("OnUpdateManagerChanged");
+                    subscriber.Subscribe("OnDownloadManagerChanged");
+                    var updates = VelletixServiceConfiguration.GetService<IUpdateService>();
 
-                await updates.UpdateAsync();
-                var progress = new List<int>();
-                var status = await manager.GetUpdateStatus();
-                for (; status.UpdateStatus != UpdateManagerStatus.Idle; status = await manager.GetUpdateStatus())
-                    progress.Add(status.Progress);
+                    await updates.UpdateAsync();
+                    var download = pushed.UntilIdle();
+                    var percentages = download.OfType<DownloadManager>().Select(d => d.DownloadProgressPercentage).ToList();
+                    Assert.Equal(3, download.OfType<UpdateManager>().First().Status);
+                    Assert.Equal(percentages.OrderBy(p => p), percentages);
+                    Assert.Equal((DownloadManagerStatus.DownloadComplete, 100), download.OfType<DownloadManager>().Select(d => (d.Status, d.DownloadProgressPercentage)).Last());
+                    Assert.Equal("2.1.0", download.OfType<UpdateManager>().Last().PendingUpdateInformation.Single().Version);
 
-                Assert.Equal(progress.OrderBy(p => p), progress);
-                Assert.Equal(100, progress.Last());
-                Assert.Equal(DownloaderStatus.DownloadComplete, status.Status);
-                Assert.True(status.NeedInstall);
-                Assert.True(await updates.CheckRunInstaller());
-                Assert.Contains("[TERMINAL] Update 2.1.0 installed", console.Text);
-                Assert.False(await updates.CheckRunInstaller());
+                    Assert.True(await updates.CheckRunInstaller());
+                    var install = pushed.UntilIdle();
+                    Assert.Equal(new[] { 5, 2 }, install.OfType<UpdateManager>().Select(m => m.Status));
+                    Assert.Empty(install.OfType<UpdateManager>().Last().PendingUpdateInformation);
+                    Assert.Contains("[TERMINAL] Update 2.1.0 installed", console.Text);
+                    Assert.False(await updates.CheckRunInstaller());
+                }
+                finally
+                {
+                    // Mono's duplex client never completes Close: it waits out the close timeout.
+                    subscriber.Abort();
+                }
             }
         }
 
@@ -107,5 +120,41 @@ namespace Velletix.Tests
                 ((IDisposable)processor).Dispose();
             }
         }
+    }
+
+    /// <summary>
+    /// The subscriber's callback instance: what the publisher pushes, in order.
+    /// </summary>
+    sealed class PushedUpdates : Velletix.Integration.Services.IPublisherCallback
+    {
+        readonly BlockingCollection<object> _pushed = new BlockingCollection<object>();
+
+        /// <summary>
+        /// What is pushed up to the next idle update manager, which ends it.
+        /// </summary>
+        public List<object> UntilIdle()
+        {
+            var pushed = new List<object>();
+            while (_pushed.TryTake(out var item, 10000))
+            {
+                pushed.Add(item);
+                if (item is UpdateManager manager && manager.Status == 2)
+                    return pushed;
+            }
+            throw new TimeoutException("No idle update manager pushed");
+        }
+
+        public void OnUpdateManagerChanged(UpdateManager updateManager) => _pushed.Add(updateManager);
+        public void OnDownloadManagerChanged(DownloadManager downloadManager) => _pushed.Add(downloadManager);
+        public void OnStatusChanged(int status) { }
+        public void OnTransactionManagerChanged(TransactionManager transactionManager) { }
+        public void OnCardholderPaymentDeviceManagerChanged(CardholderPaymentDeviceManager cardholderPaymentDeviceManager) { }
+        public void OnCardholderPaymentDeviceChanged(CardholderPaymentDevice cardholderPaymentDevice) { }
+        public void OnRemainingLoggedOnIdleCountChanged(int count) { }
+        public void OnTransactionStorageManagerChanged(TransactionStorageManager transactionStorageManager) { }
+        public void OnLogUploadManagerChanged(LogUploadManager logUploadManager) { }
+        public void OnReportManagerChanged(ReportManager reportManager) { }
+        public void OnPrognosticManagerChanged(PrognosticManager prognosticManager) { }
+        public void OnUtilityStatusChanged(UtilityManagerStatusDetails utilityStatus) { }
     }
 }

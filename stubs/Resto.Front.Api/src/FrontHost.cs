@@ -110,8 +110,6 @@ namespace Resto.Front.Api
             return new Subscription(() => _buttons.Remove(caption));
         }
 
-        public void PressButton(string caption) => _buttons[caption](ViewManager, Printer);
-
         class Subscription : IDisposable
         {
             readonly Action _dispose;

@@ -12,6 +12,8 @@ namespace VelletixTerminal
     {
         public const string Ns = "http://velletix.example/axept/terminal/integration";
         public const string Op = Ns + "/IStandardIntegrationService/";
+        public const string PublisherNs = "http://velletix.com/axept/terminal/integration";
+        public const string PublisherOp = PublisherNs + "/IPublisher/";
     }
 
     [ServiceContract(Namespace = Ns)]

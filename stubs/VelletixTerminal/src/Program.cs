@@ -1,4 +1,4 @@
-// Stand-in of the card terminal's integration service: the console program that hosts it.
+// Stand-in of the card terminal's integration service: the console program that hosts it and its publisher.
 using System;
 using System.Configuration;
 using System.Globalization;
@@ -18,7 +18,8 @@ namespace VelletixTerminal
     /// </summary>
     public class TerminalOptions
     {
-        public string Address { get; set; } = ConfiguredAddress();
+        public string Address { get; set; } = ConfiguredAddress("WSHttpBinding_IStandardIntegrationService");
+        public string PublisherAddress { get; set; } = ConfiguredAddress("WSDualHttpBinding_IPublisher");
         public string User { get; set; } = "cashier";
         public string Pin { get; set; } = "1234";
         public int DepartmentId { get; set; } = 1;
@@ -48,27 +49,32 @@ namespace VelletixTerminal
         }
 
         /// <summary>
-        /// The address of the plugin's client endpoint of the terminal service.
+        /// The address of the plugin's client endpoint of the terminal service or of its publisher.
         /// </summary>
-        static string ConfiguredAddress()
+        static string ConfiguredAddress(string name)
         {
             var client = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
             foreach (ChannelEndpointElement endpoint in client.Endpoints)
-                if (endpoint.Name == "WSHttpBinding_IStandardIntegrationService")
+                if (endpoint.Name == name)
                     return endpoint.Address.ToString();
-            throw new ConfigurationErrorsException("No endpoint WSHttpBinding_IStandardIntegrationService");
+            throw new ConfigurationErrorsException("No endpoint " + name);
         }
     }
 
     public static class Program
     {
         /// <summary>
-        /// Hosts the terminal at its address, SOAP 1.2 over HTTP with no security.
+        /// Hosts the terminal at its address, SOAP 1.2 over HTTP with no security, and its publisher
+        /// beside it over net.tcp with no security; closing the terminal's host closes both.
         /// </summary>
-        public static ServiceHost Open(Terminal terminal, string address)
+        public static ServiceHost Open(Terminal terminal, TerminalOptions options)
         {
-            var host = new ServiceHost(terminal, new Uri(address));
+            var publisher = new ServiceHost(terminal.Publisher, new Uri(options.PublisherAddress));
+            publisher.AddServiceEndpoint(typeof(IPublisher), new NetTcpBinding(SecurityMode.None), "");
+            publisher.Open();
+            var host = new ServiceHost(terminal, new Uri(options.Address));
             host.AddServiceEndpoint(typeof(IStandardIntegrationService), new WSHttpBinding(SecurityMode.None), "");
+            host.Closed += (sender, e) => publisher.Close();
             host.Open();
             return host;
         }
@@ -76,8 +82,8 @@ namespace VelletixTerminal
         static void Main(string[] args)
         {
             var options = TerminalOptions.Parse(args);
-            Open(new Terminal(options), options.Address);
-            Console.WriteLine($"[TERMINAL] Listening at {options.Address}: user {options.User}, department {options.DepartmentId}, {options.Card} card, tip {options.Tip}, updates {string.Join(",", options.Updates)}. Stop with Ctrl+C.");
+            Open(new Terminal(options), options);
+            Console.WriteLine($"[TERMINAL] Listening at {options.Address}, publisher at {options.PublisherAddress}: user {options.User}, department {options.DepartmentId}, {options.Card} card, tip {options.Tip}, updates {string.Join(",", options.Updates)}. Stop with Ctrl+C.");
             Thread.Sleep(Timeout.Infinite);
         }
     }

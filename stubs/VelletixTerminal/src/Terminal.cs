@@ -2,9 +2,11 @@
 // keeps one terminal's state in memory and computes every answer from the requests it gets; the
 // cardholder's side comes from the options it is started with.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading;
 using Velletix.Integration.VelletixService;
 
 namespace VelletixTerminal
@@ -36,8 +38,15 @@ namespace VelletixTerminal
 
         readonly Guid _updateManagerId = Guid.NewGuid();
         readonly List<string> _available;
-        readonly List<PendingUpdateDetails> _pending = new List<PendingUpdateDetails>();
-        int _downloadProgress = -1;
+
+        /// <summary>
+        /// The update manager as polled and pushed, replaced whole on the terminal's own thread,
+        /// which runs the update steps in order, away from the requests that start them.
+        /// </summary>
+        UpdateManager _updates;
+        readonly BlockingCollection<Action> _work = new BlockingCollection<Action>();
+        const int DownloadStepMilliseconds = 200;
+        public Publisher Publisher { get; } = new Publisher();
 
         /// <summary>
         /// The log upload's statuses (as LogManagerStatus) and percentages, one a poll.
@@ -49,6 +58,8 @@ namespace VelletixTerminal
         {
             _options = options;
             _available = new List<string>(options.Updates);
+            _updates = new UpdateManager { Id = _updateManagerId, Status = 2, PendingUpdateInformation = new PendingUpdateDetails[0], DownloadManagers = new[] { new DownloadManager() } };
+            new Thread(() => { foreach (var step in _work.GetConsumingEnumerable()) step(); }) { IsBackground = true }.Start();
         }
 
         public bool IsLoggedOn { get; private set; }
@@ -212,49 +223,66 @@ namespace VelletixTerminal
             return new[] { manager };
         }
 
+        /// <summary>
+        /// The manager checks (3); a download then rises by a quarter a step until its updates
+        /// are pending, and the manager is idle (2) again.
+        /// </summary>
         public void CheckForUpdates()
         {
-            if (_available.Count > 0 && _downloadProgress < 0)
-                _downloadProgress = 0;
-            Log($"Check for updates: {_available.Count} to download");
+            _work.Add(() =>
+            {
+                Log($"Check for updates: {_available.Count} to download");
+                var pending = _updates.PendingUpdateInformation;
+                Change(3, pending, _updates.DownloadManagers[0]);
+                if (_available.Count > 0)
+                {
+                    for (var percent = 0; percent < 100; percent += 25)
+                    {
+                        Change(3, pending, new DownloadManager { Status = DownloadManagerStatus.PerformingDownload, DownloadProgressPercentage = percent });
+                        Thread.Sleep(DownloadStepMilliseconds);
+                    }
+                    pending = pending.Concat(_available.Select(v => new PendingUpdateDetails { DeviceId = "T0000042", DeviceTypeId = "CPD", Version = v, EarliestApplicationDate = DateTime.Today, LatestApplicationDate = DateTime.Today.AddDays(30) })).ToArray();
+                    _available.Clear();
+                    Log($"Updates downloaded: {pending.Length} pending");
+                    Change(2, pending, new DownloadManager { Status = DownloadManagerStatus.DownloadComplete, DownloadProgressPercentage = 100 });
+                }
+                else
+                {
+                    Change(2, pending, _updates.DownloadManagers[0]);
+                }
+            });
+        }
+
+        public UpdateManager[] RetrieveUpdateManagers() => new[] { _updates };
+
+        /// <summary>
+        /// The manager applies the update (5), then is idle (2) with the update no longer pending.
+        /// </summary>
+        public void StartInstallUpdate(string id, InstallUpdateDetails installUpdateDetails)
+        {
+            if (id != _updateManagerId.ToString() || _updates.PendingUpdateInformation.All(u => u.Version != installUpdateDetails.Version))
+                throw Refuse(1, $"No pending update {installUpdateDetails.Version} in update manager {id}");
+            _work.Add(() =>
+            {
+                var pending = _updates.PendingUpdateInformation;
+                Change(5, pending, _updates.DownloadManagers[0]);
+                Log($"Update {installUpdateDetails.Version} installed");
+                Change(2, pending.Where(u => u.Version != installUpdateDetails.Version).ToArray(), _updates.DownloadManagers[0]);
+            });
         }
 
         /// <summary>
-        /// One poll: a download rises by a quarter; once complete, its updates are pending and the
-        /// manager is idle (2) again.
+        /// Sets the update manager and pushes what changed: the download manager, then the manager.
         /// </summary>
-        public UpdateManager[] RetrieveUpdateManagers()
+        void Change(int status, PendingUpdateDetails[] pending, DownloadManager download)
         {
-            var downloading = _downloadProgress >= 0;
-            var manager = new UpdateManager
-            {
-                Id = _updateManagerId,
-                Status = downloading ? 3 : 2,
-                PendingUpdateInformation = _pending.ToArray(),
-                DownloadManagers = new[]
-                {
-                    new DownloadManager
-                    {
-                        Status = downloading ? DownloadManagerStatus.PerformingDownload : _pending.Count > 0 ? DownloadManagerStatus.DownloadComplete : DownloadManagerStatus.NoStatus,
-                        DownloadProgressPercentage = downloading ? _downloadProgress : _pending.Count > 0 ? 100 : 0
-                    }
-                }
-            };
-            if (downloading && (_downloadProgress += 25) > 100)
-            {
-                _pending.AddRange(_available.Select(v => new PendingUpdateDetails { DeviceId = "T0000042", DeviceTypeId = "CPD", Version = v, EarliestApplicationDate = DateTime.Today, LatestApplicationDate = DateTime.Today.AddDays(30) }));
-                _available.Clear();
-                _downloadProgress = -1;
-                Log($"Updates downloaded: {_pending.Count} pending");
-            }
-            return new[] { manager };
-        }
-
-        public void StartInstallUpdate(string id, InstallUpdateDetails installUpdateDetails)
-        {
-            if (id != _updateManagerId.ToString() || _pending.RemoveAll(u => u.Version == installUpdateDetails.Version) == 0)
-                throw Refuse(1, $"No pending update {installUpdateDetails.Version} in update manager {id}");
-            Log($"Update {installUpdateDetails.Version} installed");
+            var previous = _updates;
+            var updates = new UpdateManager { Id = _updateManagerId, Status = status, PendingUpdateInformation = pending, DownloadManagers = new[] { download } };
+            _updates = updates;
+            if (download != previous.DownloadManagers[0])
+                Publisher.Push("OnDownloadManagerChanged", c => c.OnDownloadManagerChanged(download));
+            if (status != previous.Status || pending != previous.PendingUpdateInformation)
+                Publisher.Push("OnUpdateManagerChanged", c => c.OnUpdateManagerChanged(updates));
         }
 
         public void StartUploadLogData(LogUploadDetails logUploadDetails)
