@@ -1,12 +1,15 @@
 using System.Linq;
+using System.Threading.Tasks;
 using System.Xml.Linq;
 using Velletix.Exceptions;
 using Velletix.Infrastructure;
+using Velletix.Integration;
 using Velletix.Integration.Interfaces;
 using Velletix.Integration.Managers;
 using Velletix.Integration.VelletixService;
 using Velletix.SOAP.Entities;
 using Velletix.SOAP.Interfaces;
+using VelletixTerminal;
 using Xunit;
 
 namespace Velletix.Tests
@@ -22,8 +25,9 @@ namespace Velletix.Tests
         /// </summary>
         class EnvelopeManager : BaseManager
         {
-            public EnvelopeManager() : base(null, null) { }
+            public EnvelopeManager(ITerminalSettings settings = null) : base(null, settings) { }
             public string Write<T>(Envelope<T> entity) where T : class, ISoapAction, new() => Serialize(entity);
+            public Task Send<T>(Envelope<T> entity) where T : class, ISoapAction, new() => Execute(entity);
             public EnvelopeResponse<T> Read<T>(string xml) where T : class, new() => Deserialize<T>(xml);
         }
 
@@ -54,6 +58,33 @@ namespace Velletix.Tests
             var payload = doc.Root.Element(XName.Get("Body", Soap)).Elements().Single();
             Assert.Equal(XName.Get("StartPayment", Int), payload.Name);
             Assert.Equal("20.00", payload.Element(XName.Get("paymentDetails", Int)).Element(XName.Get("PaymentAmount", Int)).Value);
+        }
+
+        [Fact]
+        public async Task EnvelopeIsPostedAsSoap12AndTheServiceFaultIsRead()
+        {
+            var options = new TerminalOptions();
+            using (Front.OpenTerminal(options, out var terminal))
+            {
+                var manager = new EnvelopeManager(new TerminalSettings { Address = options.Address });
+
+                var error = await Assert.ThrowsAsync<VelletixOperationException>(() => manager.Send(new Envelope<PerformLogOffRequest>()));
+
+                Assert.Contains("IStandardIntegrationService/PerformLogOff", error.Message);
+            }
+        }
+
+        [Fact]
+        public void ReceiptWithChipFallbackToSwipeCardDetailsIsRead()
+        {
+            const string Eft = "http://velletix.com/axept/terminal/integration/printing/eft";
+            var xml = $@"<ReceiptData xmlns=""http://velletix.com/axept/terminal/integration/transactionmanagerstatusdata"" xmlns:e=""{Eft}"" xmlns:i=""http://www.w3.org/2001/XMLSchema-instance"">
+                <e:CardDetails i:type=""e:IntegratedCircuitCardFallbackToSwipeCardDetails""><e:PrimaryAccountNumber>************0119</e:PrimaryAccountNumber></e:CardDetails></ReceiptData>";
+
+            var receipt = XMLSerializer.Deserialize<Velletix.SOAP.Entities.ReceiptData>(xml);
+
+            Assert.IsType<Velletix.SOAP.Entities.IntegratedCircuitCardFallbackToSwipeCardDetails>(receipt.CardDetails);
+            Assert.Equal("************0119", receipt.CardDetails.PrimaryAccountNumber);
         }
 
         [Fact]

@@ -32,6 +32,7 @@ namespace Velletix.SOAP.Entities
 	[XmlInclude(typeof(ContactlessEmvCardDetailsPrintData))]
 	[XmlInclude(typeof(IntegratedCircuitCardDetailsPrintData))]
 	[XmlInclude(typeof(SwipeCardDetailsPrintData))]
+	[XmlInclude(typeof(IntegratedCircuitCardFallbackToSwipeCardDetails))]
 	[XmlRoot(ElementName="CardDetails", Namespace="http://velletix.com/axept/terminal/integration/printing/eft")]
     public class CardDetailsPrintData
     {

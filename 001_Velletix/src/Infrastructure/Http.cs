@@ -1,5 +1,6 @@
 using System;
 using System.Net.Http;
+using System.Text;
 using System.Threading.Tasks;
 
 namespace Velletix.Infrastructure
@@ -17,7 +18,7 @@ namespace Velletix.Infrastructure
             {
                 // Each request gets a fresh client, so the 30 second limit applies per call.
                 httpClient.Timeout = TimeSpan.FromSeconds(_timeout);
-                var content = new StringContent(body);
+                var content = new StringContent(body, Encoding.UTF8, "application/soap+xml");
                 var response = await httpClient.PostAsync(url, content);
                 var data = await response.Content.ReadAsStringAsync();
 
