@@ -30,6 +30,7 @@ namespace Resto.Front.Api.Velletix
         readonly string _paymentSystemKey = "Velletix";
         IViewManager _currentViewManager;
         IReceiptPrinter _receiptPrinter;
+        volatile bool _disposed;
         /// <summary>
         /// Static, so the receipts seen most recently by any processor instance are shared by all
         /// of them.
@@ -49,9 +50,10 @@ namespace Resto.Front.Api.Velletix
         {
             _transactionService = transactionService ?? throw new ArgumentNullException(nameof(transactionService));
 
-            // The loop in CheckTerminalConnection never exits and the thread is not a background
-            // thread, so it lives as long as the process.
+            // The loop in CheckTerminalConnection runs until the processor is disposed; as a
+            // background thread it does not keep the process alive.
             var checkConnectionToTerminalThread = new Thread(CheckTerminalConnection);
+            checkConnectionToTerminalThread.IsBackground = true;
             checkConnectionToTerminalThread.SetApartmentState(ApartmentState.STA);
             checkConnectionToTerminalThread.Start(); 
             
@@ -78,14 +80,18 @@ namespace Resto.Front.Api.Velletix
         }
 
         /// <summary>
-        /// Only the status and signature handlers are detached; logout waits at most 10 seconds and
-        /// its result is not checked.
+        /// Detaches every handler and stops the connection check; logout waits at most 10 seconds
+        /// and its result is not checked.
         /// </summary>
         public void Dispose()
         {
+            _disposed = true;
             _subscriptions?.Dispose();
             _transactionService.OnTransactionStatusChange -= OnTransactionStatusChange;
             _transactionService.OnSignatureVerification -= OnSignatureVerification;
+            _transactionService.OnVoiceVerification -= OnVoiceVerification;
+            _transactionService.OnDeclinedPayment -= OnDeclinedPayment;
+            _transactionService.OnNeedPrintPaymentReceipt -= _transactionService_OnNeedPrintPaymentReceipt;
             _transactionService.LogoutAsync().Wait(10000);
         }
 
@@ -96,7 +102,7 @@ namespace Resto.Front.Api.Velletix
         void CheckTerminalConnection()
         {
             bool isConnected = false;
-            while (true)
+            while (!_disposed)
             {
                 if (!CheckConnectionToDevice())
                 {
@@ -458,7 +464,8 @@ namespace Resto.Front.Api.Velletix
 
             PluginContext.Log.Info($"Donnation added, sum: {donationAmount}, payment type name - {donationPayment.Type.Name}");
 
-            if (order.Donations.Contains(donationPayment))
+            // The order handed in was taken before the donation, so it is read again to find it.
+            if (!PluginContext.Operations.GetOrderById(order.Id).Donations.Contains(donationPayment))
             {
                 PluginContext.Log.Error("Unable to apply donation to order! Order donations is empty!");
                 throw new PaymentActionFailedException("Unable to apply donation to order! Order donations is empty!");

@@ -33,6 +33,7 @@ namespace Resto.Front.Api.Velletix
         private static IViewManager _viewManager;
         private readonly SubscriberService _subscriberService;
         private ManualResetEvent _waitHandler = new ManualResetEvent(false);
+        private static readonly TimeSpan UpdateTimeout = TimeSpan.FromMinutes(10);
         public VelletixPlugin()
         {
             #region SubscriberService
@@ -177,7 +178,7 @@ namespace Resto.Front.Api.Velletix
 
         /// <summary>
         /// Blocks until OnUpdateManagerChanged sets _waitHandler, which happens only when the
-        /// update status is 2 and no installer was run.
+        /// update status is 2 and no installer was run, or until UpdateTimeout has passed.
         /// </summary>
         private void Update(IViewManager viewManager, IReceiptPrinter receiptPrinter)
         {
@@ -198,16 +199,27 @@ namespace Resto.Front.Api.Velletix
                 // cannot release WaitOne too soon.
                 _waitHandler.Reset();
                 _updateService.UpdateAsync().GetAwaiter().GetResult();
-                _waitHandler.WaitOne();
+                if (!_waitHandler.WaitOne(UpdateTimeout))
+                {
+                    throw new TimeoutException("The update did not finish in " + UpdateTimeout.TotalMinutes + " minutes.");
+                }
             }
             finally
             {
                 // Clearing _viewManager stops later callbacks from drawing on a view that no
                 // longer belongs to this action.
                 _viewManager = null;
-                _subscriber.Unsubscribe("OnUpdateManagerChanged");
-                _subscriber.Unsubscribe("OnDownloadManagerChanged");
-                _subscriber.Close();
+                // A channel that did not open, or faulted, can neither unsubscribe nor close.
+                if (_subscriber.State == CommunicationState.Opened)
+                {
+                    _subscriber.Unsubscribe("OnUpdateManagerChanged");
+                    _subscriber.Unsubscribe("OnDownloadManagerChanged");
+                    _subscriber.Close();
+                }
+                else
+                {
+                    _subscriber.Abort();
+                }
             }
         }
 
@@ -234,7 +246,8 @@ namespace Resto.Front.Api.Velletix
         private void UploadLogs(IViewManager viewManager, IReceiptPrinter receiptPrinter)
         {
             // The WPF date dialog needs its own STA thread; Join keeps the menu action waiting
-            // until the upload finishes.
+            // until the upload finishes, and an upload error is thrown again on the menu's thread.
+            Exception error = null;
             var thread = new Thread(() =>
             {
                 var datePeriodWindow = new DatePeriodView();
@@ -253,6 +266,10 @@ namespace Resto.Front.Api.Velletix
                         var dateTo = datePeriodWindow.DateTo.Date.AddDays(1).AddTicks(-1);
                         _logService.UploadLogAsync(dateFrom, dateTo).GetAwaiter().GetResult();
                     }
+                    catch (Exception e)
+                    {
+                        error = e;
+                    }
                     finally
                     {
                         // Unsubscribing here stops repeated uploads from stacking handlers on the
@@ -268,6 +285,10 @@ namespace Resto.Front.Api.Velletix
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             thread.Join();
+            if (error != null)
+            {
+                throw error;
+            }
         }
 
         private void AddButton(string Name, Action<IViewManager, IReceiptPrinter> action)

@@ -70,9 +70,9 @@ namespace Resto.Front.Api.Velletix
                     TransactionTimeout = Settings.Default.TransactionTimeout
                 };
             }
-            catch
+            catch (Exception e)
             {
-                // ignored
+                PluginContext.Log.Error("Error reading the settings: " + e.Message);
             }
 
             // Any failure reading settings yields default-valued settings instead of an exception

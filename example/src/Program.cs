@@ -12,7 +12,7 @@ namespace Velletix.Example
     /// The front's part: creates the plugin (the start) and shows what the start did; then, behind
     /// the refused licence, calls the payment processor of the plugin's container as the till would
     /// for the command given: pay SUM [ORDER_NUMBER], refund SUM ORDER_NUMBER or close-session. It
-    /// ends the process itself (the processor's connection monitor is a foreground thread).
+    /// ends the process itself.
     /// </summary>
     static class Program
     {

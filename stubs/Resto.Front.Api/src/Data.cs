@@ -46,6 +46,7 @@ namespace Resto.Front.Api.Data.Orders
 {
     public interface IOrder
     {
+        Guid Id { get; }
         int Number { get; }
         decimal FullSum { get; }
         IReadOnlyList<IPaymentItem> Payments { get; }
