@@ -44,6 +44,8 @@ namespace Velletix.Tests
 
             Assert.Equal(id, sample.GetPropertyValue<Guid>("Id"));
             Assert.Equal(new List<object> { 3, 5 }, sample.GetPropertyValue<List<object>>("Codes"));
+            Assert.Equal(new List<int> { 3, 5 }, sample.GetPropertyValue<List<int>>("Codes"));
+            Assert.Empty(sample.GetPropertyValue<List<string>>("Missing"));
         }
     }
 }

@@ -1,4 +1,6 @@
 using System;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Resto.Front.Api.Exceptions;
 using Resto.Front.Api.PaymentExternal.Common;
 using VelletixTerminal;
@@ -17,13 +19,29 @@ namespace Velletix.Tests
                 var processor = Front.Processor();
                 Front.Pay(processor, 20.00m, 7);
 
-                Assert.Contains("*** CARDHOLDER COPY ***", console.Text);
-                Assert.Contains("*** MERCHANT COPY ***", console.Text);
+                Assert.Single(Regex.Matches(console.Text, @"\*\*\* CARDHOLDER COPY \*\*\*"));
+                Assert.Single(Regex.Matches(console.Text, @"\*\*\* MERCHANT COPY \*\*\*"));
                 Assert.Contains("REF: iiko_order_7", console.Text);
                 Assert.Contains("MSG NO: 0001", console.Text);
                 Assert.Contains("[TERMINAL] Logged off", console.Text);
                 Assert.False(terminal.IsLoggedOn);
                 ((IDisposable)processor).Dispose();
+            }
+        }
+
+        [Fact]
+        public async Task PaymentRequiredStatusNamesTheOfferedProcessorAndItsType()
+        {
+            using (Front.OpenTerminal(new TerminalOptions(), out var terminal))
+            {
+                terminal.StartTransaction(new Velletix.Integration.VelletixService.TransactionDetails { Amount = 20.00m, AuthorizationType = 1, CurrencyId = 826 });
+                var client = Resto.Front.Api.Velletix.VelletixServiceConfiguration.GetService<Velletix.Integration.VelletixService.StandardIntegrationServiceClient>();
+
+                var info = await new Velletix.Integration.Managers.TransactionManager(client, new Velletix.Integration.TerminalSettings()).GetStatus();
+
+                Assert.True(info.IsPaymentRequired);
+                Assert.NotEqual(Guid.Empty, info.PaymentInfo.PaymentProcessorId);
+                Assert.Equal(1, info.PaymentInfo.PaymentProcessorType);
             }
         }
 

@@ -5,6 +5,7 @@ using System.Linq;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using Resto.Front.Api.Velletix;
+using Velletix.Exceptions;
 using Velletix.Integration;
 using Velletix.Integration.Interfaces;
 using Velletix.Integration.Services;
@@ -84,7 +85,7 @@ namespace Velletix.Tests
         }
 
         [Fact]
-        public async Task LogUploadReportsRisingProgressEndingComplete()
+        public async Task LogUploadReportsRisingProgressEndingCompleteOrFailsWithTheFailedStage()
         {
             using (new FrontConsole())
             using (Front.OpenTerminal(new TerminalOptions(), out var terminal))
@@ -98,6 +99,15 @@ namespace Velletix.Tests
                 Assert.Equal(reports.Select(r => r.Percent).OrderBy(p => p), reports.Select(r => r.Percent));
                 Assert.Contains(reports, r => r.Status == LogManagerStatus.UploadingLogData);
                 Assert.Equal((100, LogManagerStatus.LogDataUploadComplete), reports.Last());
+            }
+            using (new FrontConsole())
+            using (Front.OpenTerminal(new TerminalOptions { LogUploadFails = true }, out var terminal))
+            {
+                var upload = VelletixServiceConfiguration.GetService<IUploadLogService>().UploadLogAsync(DateTime.Today.AddDays(-7), DateTime.Today);
+
+                Assert.Same(upload, await Task.WhenAny(upload, Task.Delay(10000)));
+                var error = await Assert.ThrowsAsync<VelletixOperationException>(() => upload);
+                Assert.Equal("Log data upload failed: LogDataUploadFailed", error.Message);
             }
         }
 

@@ -31,10 +31,15 @@ namespace Velletix.Integration
                 return (T)val;
             if (typeof(T) == typeof(Guid))
                 return (T)Convert.ChangeType(Guid.Parse(val.ToString()), typeof(T));
-            // Any List<> request is answered with a List<object>, so the cast succeeds only when T
-            // is List<object>.
+            // Any List<> request is answered with a list of the requested item type, filled with
+            // the property's items.
             if (typeof(T).IsGenericType && typeof(T).GetGenericTypeDefinition() == typeof(List<>))
-                return (T)(object)((System.Collections.IEnumerable)val).Cast<object>().ToList();
+            {
+                var list = (System.Collections.IList)Activator.CreateInstance(typeof(T));
+                foreach (var item in (System.Collections.IEnumerable)val)
+                    list.Add(item);
+                return (T)list;
+            }
 
             throw new InvalidCastException(string.Format("Not valid type {0}", typeof(T)));
         }
@@ -61,7 +66,7 @@ namespace Velletix.Integration
                 return (T)Convert.ChangeType(new object(), typeof(T));
 
             if (typeof(T).IsGenericType && typeof(T).GetGenericTypeDefinition() == typeof(List<>))
-                return (T)(object)new List<object>();
+                return (T)Activator.CreateInstance(typeof(T));
 
             throw new InvalidCastException(string.Format("Not valid type {0}", typeof(T)));
         }

@@ -209,8 +209,8 @@ namespace Velletix.Integration.Managers
             // offered.
             Guid paymentProcessorId = statusData?.GetPropertyValue<System.Collections.Generic.List<object>>("SupportedPaymentProcessors")?.FirstOrDefault()?.GetPropertyValue<Guid>("PaymentProcessorId") ?? Guid.Empty;
 
-            int? paymentProcessorType = statusData?.GetPropertyValue<object>("SupportedPaymentProcessors")?.
-                                                    GetPropertyValue<object>("TransactionStartedPaymentRequiredEntry")?.
+            int? paymentProcessorType = statusData?.GetPropertyValue<System.Collections.Generic.List<object>>("SupportedPaymentProcessors")?.
+                                                    FirstOrDefault()?.
                                                     GetPropertyValue<int>("PaymentProcessorType");
 
             bool passwordIsRequired = statusData?.GetPropertyValue<bool>("AuthorizationTypePasswordRequired") ?? false;
@@ -281,6 +281,7 @@ namespace Velletix.Integration.Managers
             // Only the first transaction manager is processed.
             var managers = await _velletixService.RetrieveTransactionManagersAsync();
             var manager = managers.FirstOrDefault();
+            if (manager is null) throw new VelletixOperationException("Failed to retrieve transaction manager status");
             return await ProccessStatus(manager);
         }
 

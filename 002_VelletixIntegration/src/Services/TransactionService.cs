@@ -436,6 +436,7 @@ namespace Velletix.Integration.Services
             while (true)
             {
                 transactionInfo = await _transactionManager.GetStatus();
+                var isNewReason = transactionInfo.ReasonCode != prevreason;
 
                 // A status event fires only when the manager status, the transaction status or the
                 // reason code changes, which stops repeats every 50 ms.
@@ -452,11 +453,11 @@ namespace Velletix.Integration.Services
                     stopwatch.Restart();
                 }
 
-                if (transactionInfo.ReasonCode == VelletixReasonCode.NeedToPrintPaymentReceipt)
+                // The terminal keeps this reason code while it prints, so the receipts are handed
+                // over only on the poll where it first appears.
+                if (isNewReason && transactionInfo.ReasonCode == VelletixReasonCode.NeedToPrintPaymentReceipt)
                 {
                     OnNeedPrintPaymentReceipt?.Invoke(transactionInfo.Receipts);
-                    // Cleared after printing so the receipts of this snapshot are handed over only
-                    // once.
                     transactionInfo.Receipts = null;
                 }
                 if (transactionInfo.ReasonCode == VelletixReasonCode.PaymentBeingDecline)
@@ -486,8 +487,7 @@ namespace Velletix.Integration.Services
                 if (transactionInfo.IsPaymentRequired)
                 {
                     // This reuses cntError from the start loop. Five attempts at most, and the
-                    // cntError == 20 rethrow is never reached, so payment faults are dropped after
-                    // the fifth try.
+                    // fault of the fifth is rethrown.
                     for (cntError = 0; cntError < 5; cntError++)
                     {
                         try
@@ -497,7 +497,7 @@ namespace Velletix.Integration.Services
                         }
                         catch (FaultException)
                         {
-                            if (cntError == 20)
+                            if (cntError == 4)
                             {
                                 throw;
                             }

@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using Velletix.Exceptions;
 
 using Velletix.Integration.Interfaces;
 using Velletix.Integration.Managers;
@@ -25,20 +26,28 @@ namespace Velletix.Integration.Services
         public async Task UploadLogAsync(DateTime from, DateTime to)
         {
             await Authorize();
+            try
+            {
+                await _logManager.UploadLogAsync(from, to);
 
-            await _logManager.UploadLogAsync(from, to);
-
-            await PollingUploadStatus();            
+                await PollingUploadStatus();
+            }
+            finally
+            {
+                await TryLogout();
+            }
         }
 
         /// <summary>
-        /// Polls every 100 ms. The loop ends when 100% or LogDataUploadComplete is reported, or
-        /// when more than 20 polls in a row show 0%, which takes about 2 seconds. In that last case
-        /// completion is reported anyway, so subscribers always get a final event.
+        /// Polls every 100 ms. The loop ends when 100% or LogDataUploadComplete is reported, throws
+        /// when a stage reports its failure, or ends when more than 20 polls in a row show no
+        /// progress, which takes about 2 seconds. In that last case completion is reported anyway,
+        /// so subscribers always get a final event.
         /// </summary>
         private async Task PollingUploadStatus()
         {
             var cnt = 0; 
+            var prevPercent = 0;
             while (true)
             {
                 var result = await _logManager.GetUploadStatus();
@@ -50,22 +59,29 @@ namespace Velletix.Integration.Services
                     break;
                 }
 
+                if (result.Status == LogManagerStatus.CardholderDeviceLogDataRetrievalFailed || result.Status == LogManagerStatus.CardholderDeviceLogDataMergeFailed ||
+                    result.Status == LogManagerStatus.MergedLogEntryRetrievalFailed || result.Status == LogManagerStatus.LogDataUploadFailed)
+                {
+                    throw new VelletixOperationException("Log data upload failed: " + result.Status);
+                }
+
                 if (cnt > 20)
                 {
                     OnLogUpload?.Invoke(100, LogManagerStatus.LogDataUploadComplete);
                     break;
                 }
 
-                if (result.StatusPercent == 0)
+                if (result.StatusPercent == prevPercent)
                 {
                     cnt++;
                 }
                 else
                 {
-                    // Any progress resets the stall counter, so only an unbroken run of 0% ends
-                    // the wait early.
+                    // Any progress resets the stall counter, so only an unbroken run of polls
+                    // without progress ends the wait early.
                     cnt = 0;
                 }
+                prevPercent = result.StatusPercent;
                 await Task.Delay(TimeSpan.FromMilliseconds(100));
             }
         }

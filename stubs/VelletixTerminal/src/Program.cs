@@ -26,6 +26,7 @@ namespace VelletixTerminal
         public CardKind Card { get; set; }
         public decimal Tip { get; set; }
         public string[] Updates { get; set; } = new string[0];
+        public bool LogUploadFails { get; set; }
 
         public static TerminalOptions Parse(string[] args)
         {
@@ -42,6 +43,7 @@ namespace VelletixTerminal
                     case "--card": options.Card = (CardKind)Enum.Parse(typeof(CardKind), value, true); break;
                     case "--tip": options.Tip = decimal.Parse(value, CultureInfo.InvariantCulture); break;
                     case "--updates": options.Updates = value.Split(','); break;
+                    case "--log-upload": options.LogUploadFails = value == "fails"; break;
                     default: throw new ArgumentException("Unknown option " + args[i]);
                 }
             }

@@ -19,7 +19,7 @@ namespace VelletixTerminal
 
         /// <summary>
         /// Where the one transaction manager stands; each step shows a reason code, and the steps
-        /// of a single poll move on by themselves.
+        /// of a single poll move on by themselves (the receipts' step after ReceiptPolls polls).
         /// </summary>
         enum Step { Idle, Gratuity, PaymentRequired, Processing, Signature, VoiceReferral, Declined, Receipts, Completed, Cancelled }
 
@@ -29,6 +29,8 @@ namespace VelletixTerminal
         Transaction _transaction = new Transaction { Amount = new AmountDetails() };
         Step _step = Step.Idle;
         int _receiptNumber;
+        const int ReceiptPolls = 3;
+        int _receiptPolls;
 
         /// <summary>
         /// Completed transactions wait here until a submission sends them.
@@ -49,9 +51,11 @@ namespace VelletixTerminal
         public Publisher Publisher { get; } = new Publisher();
 
         /// <summary>
-        /// The log upload's statuses (as LogManagerStatus) and percentages, one a poll.
+        /// The log upload's statuses (as LogManagerStatus) and percentages, one a poll; a failing
+        /// upload ends in LogDataUploadFailed (12) at 90%.
         /// </summary>
         static readonly int[,] UploadStages = { { 1, 10 }, { 2, 20 }, { 4, 35 }, { 5, 50 }, { 7, 65 }, { 8, 80 }, { 10, 90 }, { 11, 100 } };
+        static readonly int[,] FailedUploadStages = { { 1, 10 }, { 2, 20 }, { 4, 35 }, { 5, 50 }, { 7, 65 }, { 8, 80 }, { 10, 90 }, { 12, 90 } };
         int _uploadStage = -1;
 
         public Terminal(TerminalOptions options)
@@ -190,9 +194,11 @@ namespace VelletixTerminal
                 case Step.Processing:
                     Attach(approved: true);
                     _step = Step.Receipts;
+                    _receiptPolls = 0;
                     break;
                 case Step.Receipts:
-                    Finish(Step.Completed);
+                    if (++_receiptPolls == ReceiptPolls)
+                        Finish(Step.Completed);
                     break;
             }
             return new[] { manager };
@@ -294,16 +300,17 @@ namespace VelletixTerminal
         }
 
         /// <summary>
-        /// One poll: the upload's stage, after which it moves to the next until complete (11, 100%).
+        /// One poll: the upload's stage, after which it moves to the next until its last.
         /// </summary>
         public LogUploadManager[] RetrieveLogUploadManagers()
         {
             var manager = new LogUploadManager();
+            var stages = _options.LogUploadFails ? FailedUploadStages : UploadStages;
             if (_uploadStage >= 0)
             {
-                manager.Status = UploadStages[_uploadStage, 0];
-                manager.ProgressPercentage = UploadStages[_uploadStage, 1];
-                _uploadStage = Math.Min(_uploadStage + 1, UploadStages.GetLength(0) - 1);
+                manager.Status = stages[_uploadStage, 0];
+                manager.ProgressPercentage = stages[_uploadStage, 1];
+                _uploadStage = Math.Min(_uploadStage + 1, stages.GetLength(0) - 1);
             }
             return new[] { manager };
         }
