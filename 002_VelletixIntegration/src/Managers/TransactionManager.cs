@@ -207,11 +207,10 @@ namespace Velletix.Integration.Managers
 
             // Only the first supported payment processor is used; Guid.Empty means none was
             // offered.
-            Guid paymentProcessorId = statusData?.GetPropertyValue<System.Collections.Generic.List<object>>("SupportedPaymentProcessors")?.FirstOrDefault()?.GetPropertyValue<Guid>("PaymentProcessorId") ?? Guid.Empty;
+            var paymentProcessor = statusData?.GetPropertyValue<System.Collections.Generic.List<object>>("SupportedPaymentProcessors")?.FirstOrDefault();
+            Guid paymentProcessorId = paymentProcessor?.GetPropertyValue<Guid>("PaymentProcessorId") ?? Guid.Empty;
 
-            int? paymentProcessorType = statusData?.GetPropertyValue<System.Collections.Generic.List<object>>("SupportedPaymentProcessors")?.
-                                                    FirstOrDefault()?.
-                                                    GetPropertyValue<int>("PaymentProcessorType");
+            int? paymentProcessorType = paymentProcessor?.GetPropertyValue<int>("PaymentProcessorType");
 
             bool passwordIsRequired = statusData?.GetPropertyValue<bool>("AuthorizationTypePasswordRequired") ?? false;
 
