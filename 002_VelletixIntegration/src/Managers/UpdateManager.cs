@@ -1,61 +1,88 @@
-using System.Threading.Tasks;
-using Velletix.Infrastructure;
+using Velletix.Exceptions;
 using Velletix.Integration.Interfaces;
 using Velletix.Integration.VelletixService;
+using System.Linq;
+using System.Threading.Tasks;
 
 namespace Velletix.Integration.Managers
 {
-    internal struct UpdateStatusResult
+    internal class UpdateManager : BaseManager
     {
-        public int Progress { get; set; }
-        public DownloaderStatus Status { get; set; }
-        public UpdateManagerStatus UpdateStatus { get; set; }
-        public DownloaderType DownloaderType { get; set; }
-        public bool NeedInstall { get; set; }
-    }
-
-    internal struct UploadStatus
-    {
-        public int StatusPercent { get; set; }
-        public LogManagerStatus Status { get; set; }
-    }
-
-    internal class CoreManager : BaseManager
-    {
-        public CoreManager(StandardIntegrationServiceClient velletixService, ITerminalSettings settings) : base(velletixService, settings)
+        public UpdateManager(StandardIntegrationServiceClient velletixService, ITerminalSettings settings)
+            : base(velletixService, settings)
         {
-            // This client instance is created and then discarded; the manager uses the injected
-            // service.
-            var client = new StandardIntegrationServiceClient("WSHttpBinding_IStandardIntegrationService");
         }
 
-        /// <summary>
-        /// Проверяет, ожидает ли терминал учетные данные
-        /// </summary>
-        public async Task<bool> IsWaitingCredentialsAsync() => await GetStatusAsync() == VelletixStatus.WaitingCredentials;
+        public Task DownloaUpdateAsync() => _velletixService.CheckForUpdatesAsync();
 
-        /// <summary>
-        /// Получает статус терминала
-        /// </summary>
-        public async Task<VelletixStatus> GetStatusAsync() => (await _velletixService.RetrieveStatusAsync().ConfigureAwait(false)).ToEnum(VelletixStatus.Unknown);
-
-
-        /// <summary>
-        /// Синхронизация с Банком
-        /// </summary>
-        /// <param name="logonId">id менеджера или кассира</param>
-        /// <param name="password">пароль</param>
-        /// <param name="depId">id отдела</param>
-        public Task LogonAsync(string logonId, string password, string depId) => _velletixService.PerformLogOnAsync(new LogOnDetails
+        public async Task<bool> IsNeedUpdate()
         {
-            LogOnId = logonId,
-            LogOnPassword = password,
-            MerchantDepartmentId = int.Parse(depId)
-        });
+            var manager = await GetUpdateManager();
+            // True when at least one update is pending; throws if no update manager is available.
+            return manager.PendingUpdateInformation.Length > 0;
+        }
 
-        /// <summary>
-        /// Закрывает смену
-        /// </summary>
-        public Task LogoffAsync() => _velletixService.PerformLogOffAsync();
+        public async Task StartInstallUpdates()
+        {
+            var manager = await GetUpdateManager();
+            foreach (var item in manager.PendingUpdateInformation)
+            {
+                // Each pending update is sent as its own request, awaited one after another, all
+                // under the first manager's id.
+                await _velletixService.StartInstallUpdateAsync(manager.Id.ToString(),
+                    new InstallUpdateDetails()
+                    {
+                        DeviceId = item.DeviceId,
+                        DeviceTypeId = item.DeviceTypeId,
+                        DownloadType = item.DownloadType,
+                        EarliestApplicationDate = item.EarliestApplicationDate,
+                        ExtensionData = item.ExtensionData,
+                        LatestApplicationDate = item.LatestApplicationDate,
+                        Version = item.Version
+                    });
+            }
+        }
+
+        public async Task<UpdateStatusResult> GetUpdateStatus()
+        {
+            var manager = await GetUpdateManager();
+            // Only the first download manager whose status is not NoStatus is reported; if none
+            // has a status, the NotSet defaults with zero progress stay.
+            var downloadManager = manager.DownloadManagers.FirstOrDefault(x => x.Status != DownloadManagerStatus.NoStatus);
+
+            var result = new UpdateStatusResult()
+            {
+                Progress = 0,
+                Status = DownloaderStatus.NotSet,
+                UpdateStatus = (UpdateManagerStatus)manager.Status,
+                DownloaderType = DownloaderType.NotSet
+            };
+
+            if (downloadManager != null)
+            {
+                // These casts convert by number, so the local enums must keep the service's
+                // numbering.
+                result.Status = (DownloaderStatus)downloadManager.Status;
+                result.Progress = downloadManager.DownloadProgressPercentage;
+                result.DownloaderType = (DownloaderType)downloadManager.DownloaderType;
+            }
+
+            result.NeedInstall = manager.PendingUpdateInformation.Length > 0;
+            return result;
+        }
+
+        private async Task<VelletixService.UpdateManager> GetUpdateManager()
+        {
+            // Only the first update manager is used; a null or empty list from the service throws
+            // instead of returning null.
+            var manager = (await _velletixService.RetrieveUpdateManagersAsync())?.FirstOrDefault();
+
+            if (manager == null)
+            {
+                throw new VelletixOperationException("Error retrieve update manager!");
+            }
+
+            return manager;
+        }
     }
 }
