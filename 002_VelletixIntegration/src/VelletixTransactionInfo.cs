@@ -7,7 +7,7 @@ namespace Velletix.Integration
     /// <summary>
     /// Referral details the operator needs when the service asks for a voice referral.
     /// </summary>
-    public class VoiceRefferal
+    public class VoiceReferral
     {
         public string ReferralNumber { get; set; }
         public string StarredPrimaryAccountNumber { get; set; }
@@ -34,7 +34,7 @@ namespace Velletix.Integration
         /// Always created empty so callers can read referral fields without a null check, even when
         /// no referral is required.
         /// </summary>
-        public VoiceRefferal VoiceRefferal { get; set; } = new VoiceRefferal();
+        public VoiceReferral VoiceReferral { get; set; } = new VoiceReferral();
         public bool IsVoiceReferralRequired { get; set; }
         public List<VelletixReceipt> Receipts { get; set; }
         public string DisplayMessage { get; set; }

@@ -15,14 +15,14 @@ namespace Resto.Front.Api.Velletix
     {
         private readonly IVelletixReceipt _receipt;
 
-        public VelletixReceiptBuilder(IVelletixReceipt transaction)
+        public VelletixReceiptBuilder(IVelletixReceipt receipt)
         {
-            _receipt = transaction ?? throw new ArgumentNullException(nameof(transaction));
+            _receipt = receipt ?? throw new ArgumentNullException(nameof(receipt));
         }
 
-        public static VelletixReceiptBuilder Create(IVelletixReceipt transaction)
+        public static VelletixReceiptBuilder Create(IVelletixReceipt receipt)
         {
-            return new VelletixReceiptBuilder(transaction);
+            return new VelletixReceiptBuilder(receipt);
         }
         private XElement[] GetAddressBlock()
         {

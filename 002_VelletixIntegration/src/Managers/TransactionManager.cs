@@ -40,7 +40,7 @@ namespace Velletix.Integration.Managers
         /// </summary>
         private async void _subscriberService_OnChangeTransactionStatus(VelletixService.TransactionManager transactionManager)
         {
-            var info = await ProccessStatus(transactionManager);
+            var info = await ProcessStatus(transactionManager);
             OnChangeStatus?.Invoke(info);
         }
 
@@ -77,12 +77,12 @@ namespace Velletix.Integration.Managers
         /// <summary>
         /// Метод для прохождения операции
         /// </summary>
-        /// <param name="trasanctionId">Идентификатор проводки операции</param>
+        /// <param name="transactionId">Идентификатор проводки операции</param>
         /// <param name="paymentProcessorId">Платежная система</param>
         /// <param name="amount">Еденая сумма плюс транзакция подсчитывается автоматически</param>
         /// <param name="additionalAmounts">Итоговая сумма плюс все указанные транзакции</param>
         /// <returns>Возвращает идентификатор операции</returns>
-        public Task<string> StartPayment(Guid trasanctionId, Guid paymentProcessorId, decimal amount, IEnumerable<VelletixPayment> additionalAmounts = null, string authorizationPassword = "") => _velletixService.StartPaymentAsync(trasanctionId.ToString(), new PaymentDetails
+        public Task<string> StartPayment(Guid transactionId, Guid paymentProcessorId, decimal amount, IEnumerable<VelletixPayment> additionalAmounts = null, string authorizationPassword = "") => _velletixService.StartPaymentAsync(transactionId.ToString(), new PaymentDetails
         {
             PaymentProcessorId = paymentProcessorId,
             PaymentAmount = amount,
@@ -100,11 +100,11 @@ namespace Velletix.Integration.Managers
             var amount = transaction.Amount.Amount;
             var date = transaction.TransactionDate;
             var currencyId = transaction.Amount.CurrencyId;
-            var grtuity = transaction.Amount.Gratuity;
+            var gratuity = transaction.Amount.Gratuity;
             var totalAmount = transaction.Amount.TotalAmount;
             var transactionStatus = (VelletixTransactionStatus)transaction.Status;
             var paymentId = transaction.Payments?.FirstOrDefault()?.Id;
-            var transactionRefrence = transaction.CardAcceptorTransactionReference;
+            var transactionReference = transaction.CardAcceptorTransactionReference;
             var receipt = CreateReceipt(transaction.Payments);
 
             return new VelletixTransaction
@@ -113,11 +113,11 @@ namespace Velletix.Integration.Managers
                 Date = date,
                 Id = id,
                 CurrencyId = currencyId,
-                Gratuity = grtuity,
+                Gratuity = gratuity,
                 TotalAmount = totalAmount,
                 TransactionStatus = transactionStatus,
                 PaymentId = paymentId,
-                TransactionReference = transactionRefrence,
+                TransactionReference = transactionReference,
                 Receipts = receipt
             };
         }
@@ -158,7 +158,7 @@ namespace Velletix.Integration.Managers
         /// <summary>
         /// Обрабатывает статус
         /// </summary>
-        private async Task<VelletixTransactionInfo> ProccessStatus(VelletixService.TransactionManager manager)
+        private async Task<VelletixTransactionInfo> ProcessStatus(VelletixService.TransactionManager manager)
         {
             var transactId = manager.Transaction.Id;
             // Unknown codes map to NotSet rather than throwing. This transaction-level code can be
@@ -169,7 +169,7 @@ namespace Velletix.Integration.Managers
             var operationType = manager.Transaction.AuthorizationType.ToEnum<VelletixOperationType>(VelletixOperationType.NotSet);
             var transactionStatus = manager.Transaction.Status.ToEnum<VelletixTransactionStatus>(VelletixTransactionStatus.NotSet);
 
-            var grtuity = manager.Transaction.Amount.Gratuity;
+            var gratuity = manager.Transaction.Amount.Gratuity;
 
             var paymentStatus = manager.Transaction.Payments?.FirstOrDefault()?.Status.ToEnum<VelletixTransactionStatus>(VelletixTransactionStatus.NotSet);
 
@@ -244,12 +244,12 @@ namespace Velletix.Integration.Managers
                 DisplayMessage = message
             };
             // Gratuity is passed on as an additional payment only when it is positive.
-            if (grtuity > 0)
+            if (gratuity > 0)
                 info.PaymentInfo.AdditionalPayments = new List<VelletixPayment>
                 {
                     new VelletixPayment
                     {
-                        Amount = grtuity,
+                        Amount = gratuity,
                         Type = VelletixPaymentSumType.Gratuity
                     }
                 };
@@ -281,7 +281,7 @@ namespace Velletix.Integration.Managers
             var managers = await _velletixService.RetrieveTransactionManagersAsync();
             var manager = managers.FirstOrDefault();
             if (manager is null) throw new VelletixOperationException("Failed to retrieve transaction manager status");
-            return await ProccessStatus(manager);
+            return await ProcessStatus(manager);
         }
 
         /// <summary>
@@ -311,7 +311,7 @@ namespace Velletix.Integration.Managers
                         var zipCode = card.GetPropertyValue<string>("PostZipCode");
                         var number = card.GetPropertyValue<string>("ReceiptNumber");
                         var reference = card.GetPropertyValue<string>("Reference");
-                        var storaName = card.GetPropertyValue<string>("StoreName");
+                        var storeName = card.GetPropertyValue<string>("StoreName");
                         var terminalName = card.GetPropertyValue<string>("Name");
 
                         var receiptData = item.GetPropertyValue<object>("ReceiptData");
@@ -322,7 +322,7 @@ namespace Velletix.Integration.Managers
                         var transactionSource = paymentData.GetPropertyValue<int>("TransactionSource").ToEnum<VelletixTransactionSource>(VelletixTransactionSource.NotSet);
 
                         var outcome = receiptData.GetPropertyValue<object>("Outcome");
-                        var cardhHolderVerificationMethods = receiptData.GetPropertyValue<int>("CardholderVerificationMethod");
+                        var cardholderVerificationMethod = receiptData.GetPropertyValue<int>("CardholderVerificationMethod");
 
                         var textMessage = outcome.GetPropertyValue<string>("TextMessage");
                         var transactionOutcome = outcome.GetPropertyValue<int>("TransactionOutcome");
@@ -341,11 +341,11 @@ namespace Velletix.Integration.Managers
                         var cardApplicationIdentifier = cardData.GetPropertyValue<string>("ApplicationIdentifier");
                         var cardPrimaryAccountNumber = cardData.GetPropertyValue<string>("PrimaryAccountNumber");
                         var sequenceNumber = cardData.GetPropertyValue<string>("ApplicationPrimaryAccountNumberSequenceNumber");
-                        var cardApplicationEffectiveData = cardData.GetPropertyValue<string>("ApplicationEffectiveDate");
+                        var cardApplicationEffectiveDate = cardData.GetPropertyValue<string>("ApplicationEffectiveDate");
                         var cardExpirationDate = cardData.GetPropertyValue<string>("ApplicationExpirationDate");
 
                         var times = receiptData.GetPropertyValue<object>("Timestamp");
-                        var paymentData1 = times.GetPropertyValue<string>("DateOfPayment");
+                        var paymentDate = times.GetPropertyValue<string>("DateOfPayment");
                         var paymentTime = times.GetPropertyValue<string>("TimeOfPayment");
 
                         receipts.Add(new VelletixReceipt
@@ -366,10 +366,10 @@ namespace Velletix.Integration.Managers
                             MessageNumber = messageNumber,
                             ReceiptType = receiptType,
                             Reference = reference,
-                            StoreName = storaName,
+                            StoreName = storeName,
                             TextMessage = textMessage,
                             TransactionOutcome = transactionOutcome,
-                            CardholderVerificationMethod = cardhHolderVerificationMethods,
+                            CardholderVerificationMethod = cardholderVerificationMethod,
                             Terminal = new VelletixReceiptTerminal
                             {
                                 CardAcceptorNumber = cardAcceptorNumber,
@@ -382,10 +382,10 @@ namespace Velletix.Integration.Managers
                                 TransactionSource = transactionSource,
                                 Number = cardPrimaryAccountNumber,
                                 ApplicationIdentifier = cardApplicationIdentifier,
-                                ApplicationEffectiveData = cardApplicationEffectiveData,
+                                ApplicationEffectiveData = cardApplicationEffectiveDate,
                                 ApplicationExpirationDate = cardExpirationDate
                             },
-                            ReceiptDate = paymentData1,
+                            ReceiptDate = paymentDate,
                             ReceiptTime = paymentTime,
                             SequenceNumber = sequenceNumber,
 

@@ -13,7 +13,7 @@ namespace Velletix.Integration.Managers
         {
         }
 
-        public Task DownloaUpdateAsync() => _velletixService.CheckForUpdatesAsync();
+        public Task DownloadUpdateAsync() => _velletixService.CheckForUpdatesAsync();
 
         public async Task<bool> IsNeedUpdate()
         {

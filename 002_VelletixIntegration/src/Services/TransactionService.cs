@@ -43,19 +43,19 @@ namespace Velletix.Integration.Services
 
         private const int DELAY_TIMEOUT = 50;
 
-        public TransactionService(StandardIntegrationServiceClient velletixService, ITerminalSettings setttings) : base(velletixService, setttings)
+        public TransactionService(StandardIntegrationServiceClient velletixService, ITerminalSettings settings) : base(velletixService, settings)
         { 
-           if (setttings == null)
+           if (settings == null)
             {
-                throw new ArgumentNullException(nameof(setttings));
+                throw new ArgumentNullException(nameof(settings));
             }
 
             // A zero or negative TransactionTimeout falls back to 300, so _pollingTimeout is never
             // zero; for example a setting of 0 gives a five-minute timeout.
-            var transactionTimeout = setttings.TransactionTimeout > 0 ? setttings.TransactionTimeout : 300; // ex. 300 seconds
+            var transactionTimeout = settings.TransactionTimeout > 0 ? settings.TransactionTimeout : 300; // ex. 300 seconds
             _pollingTimeout = TimeSpan.FromSeconds(transactionTimeout);
 
-            _transactionManager = new TransactionManager(velletixService, setttings);
+            _transactionManager = new TransactionManager(velletixService, settings);
         }
 
         /// <summary>
@@ -429,25 +429,25 @@ namespace Velletix.Integration.Services
             var prevStatus = VelletixTransactionManagerStatus.NotSet;
             var prevTransactionStatus = VelletixTransactionStatus.NotSet;
 
-            var prevreason = VelletixReasonCode.NotSet;
+            var prevReason = VelletixReasonCode.NotSet;
 
             VelletixTransactionInfo transactionInfo = null;
 
             while (true)
             {
                 transactionInfo = await _transactionManager.GetStatus();
-                var isNewReason = transactionInfo.ReasonCode != prevreason;
+                var isNewReason = transactionInfo.ReasonCode != prevReason;
 
                 // A status event fires only when the manager status, the transaction status or the
                 // reason code changes, which stops repeats every 50 ms.
-                if (prevStatus != transactionInfo.ManagerStatus || prevTransactionStatus != transactionInfo.TransactionStatus || transactionInfo.ReasonCode != prevreason)
+                if (prevStatus != transactionInfo.ManagerStatus || prevTransactionStatus != transactionInfo.TransactionStatus || transactionInfo.ReasonCode != prevReason)
                 {
                     //status has changed, invoke event and store new status
                     InvokeTransactionStatusChange(transactionInfo);
 
                     prevStatus = transactionInfo.ManagerStatus;
                     prevTransactionStatus = transactionInfo.TransactionStatus;
-                    prevreason = transactionInfo.ReasonCode;
+                    prevReason = transactionInfo.ReasonCode;
 
                     //polling timeout for all operation except card removal
                     stopwatch.Restart();

@@ -38,7 +38,7 @@ namespace Velletix.Integration.Services
             {
                 // The download runs inside an authorized session, and logout is tried even if it
                 // fails.
-                await _updateManager.DownloaUpdateAsync();
+                await _updateManager.DownloadUpdateAsync();
             }
             finally
             {
@@ -53,9 +53,9 @@ namespace Velletix.Integration.Services
         /// </summary>
         public async Task<bool> CheckRunInstaller()
         {
-            var needIsntall = await _updateManager.IsNeedUpdate();
+            var needInstall = await _updateManager.IsNeedUpdate();
 
-            if (needIsntall)
+            if (needInstall)
             {
                 if (!await _coreManager.IsWaitingCredentialsAsync())
                 {
@@ -64,7 +64,7 @@ namespace Velletix.Integration.Services
 
                 await _updateManager.StartInstallUpdates();
                 
-                return needIsntall;
+                return needInstall;
             }
             return false;
         }
