@@ -63,9 +63,8 @@ namespace Resto.Front.Api.Velletix
             _transactionService.OnDeclinedPayment += OnDeclinedPayment;
             _transactionService.OnNeedPrintPaymentReceipt += _transactionService_OnNeedPrintPaymentReceipt;
 
-            var subscriptions = new CompositeDisposable();
-            subscriptions.Add(PluginContext.Notifications.SubscribeOnCafeSessionClosing((p, v) => CafeSessionClosing(p, v)));
-            _subscriptions = subscriptions;
+            _subscriptions = new CompositeDisposable();
+            _subscriptions.Add(PluginContext.Notifications.SubscribeOnCafeSessionClosing((p, v) => CafeSessionClosing(p, v)));
         }
 
         /// <summary>
@@ -504,8 +503,7 @@ namespace Resto.Front.Api.Velletix
                 SilentPay = transaction.Gratuity > 0, // Not provide additional window for edit amount
                 Transaction = transaction as VelletixTransaction
             });
-            var additionalData = new ExternalPaymentItemAdditionalData() { CustomData = customData };
-            return additionalData;
+            return new ExternalPaymentItemAdditionalData() { CustomData = customData };
         }
 
         /// <summary>

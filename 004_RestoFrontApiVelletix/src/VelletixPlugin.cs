@@ -178,7 +178,7 @@ namespace Resto.Front.Api.Velletix
 
         /// <summary>
         /// Blocks until OnUpdateManagerChanged sets _waitHandler, which happens only when the
-        /// update status is 2 and no installer was run, or until UpdateTimeout has passed.
+        /// update status is Idle and no installer was run, or until UpdateTimeout has passed.
         /// </summary>
         private void Update(IViewManager viewManager, IReceiptPrinter receiptPrinter)
         {
@@ -365,9 +365,9 @@ namespace Resto.Front.Api.Velletix
         public void OnUpdateManagerChanged(UpdateManager updateManager)
         {
             _viewManager?.ChangeProgressBarMessage($"{(UpdateManagerStatus)updateManager.Status}");
-            // Status 2 is the point where the update service is asked about running the installer;
+            // Idle is the point where the update service is asked about running the installer;
             // the Update call waits for this moment.
-            if (updateManager.Status == 2)
+            if ((UpdateManagerStatus)updateManager.Status == UpdateManagerStatus.Idle)
             {
                 var isUpdated =false;
                 try

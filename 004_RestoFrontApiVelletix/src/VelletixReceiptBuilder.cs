@@ -110,7 +110,7 @@ namespace Resto.Front.Api.Velletix
         /// </summary>
         public ReceiptSlip Build(bool isDuplicate = false)
         {
-            var receipt = new ReceiptSlip
+            return new ReceiptSlip
             {
                 Doc =
                     new XElement("doc",
@@ -143,7 +143,6 @@ namespace Resto.Front.Api.Velletix
                         GetFooterBlock()
                     )
             };
-            return receipt;
         }
 
        

@@ -24,9 +24,6 @@ namespace Velletix.Integration.Managers
     {
         public CoreManager(StandardIntegrationServiceClient velletixService, ITerminalSettings settings) : base(velletixService, settings)
         {
-            // This client instance is created and then discarded; the manager uses the injected
-            // service.
-            var client = new StandardIntegrationServiceClient("WSHttpBinding_IStandardIntegrationService");
         }
 
         /// <summary>

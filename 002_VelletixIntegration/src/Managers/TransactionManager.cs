@@ -163,7 +163,7 @@ namespace Velletix.Integration.Managers
             var transactId = manager.Transaction.Id;
             // Unknown codes map to NotSet rather than throwing. This transaction-level code can be
             // overridden below by the payment manager's decline.
-            var reasonCode = (VelletixReasonCode)manager.Status.ReasonCode.ToEnum<VelletixReasonCode>(VelletixReasonCode.NotSet);
+            var reasonCode = manager.Status.ReasonCode.ToEnum<VelletixReasonCode>(VelletixReasonCode.NotSet);
 
             var status = manager.Status.TransactionManagerStatus.ToEnum<VelletixTransactionManagerStatus>(VelletixTransactionManagerStatus.NotSet);
             var operationType = manager.Transaction.AuthorizationType.ToEnum<VelletixOperationType>(VelletixOperationType.NotSet);
@@ -256,8 +256,7 @@ namespace Velletix.Integration.Managers
 
             if (isSignatureVerification)
             {
-                var receipt = CreateReceipt(manager.Transaction.Payments);
-                info.Receipts = receipt;
+                info.Receipts = CreateReceipt(manager.Transaction.Payments);
             }
 
             // Receipts are attached when printing is requested or after a decline. For a decline,
@@ -265,8 +264,7 @@ namespace Velletix.Integration.Managers
             if (reasonCode == VelletixReasonCode.NeedToPrintPaymentReceipt ||
                 reasonCode == VelletixReasonCode.PaymentBeingDecline)
             {
-                var receipt = CreateReceipt(manager.Transaction.Payments);
-                info.Receipts = receipt;
+                info.Receipts = CreateReceipt(manager.Transaction.Payments);
             }
 
             return info;

@@ -150,7 +150,7 @@ namespace Velletix.Integration.Services
         {
             if (ex is FaultException<IntegrationRequestDataValidationError> fault)
             {
-                var errorCode = (ex as FaultException<IntegrationRequestDataValidationError>).Detail.ErrorCode;
+                var errorCode = fault.Detail.ErrorCode;
                 switch (errorCode)
                 {
                     case 22:
@@ -199,7 +199,7 @@ namespace Velletix.Integration.Services
             {
                 // Only FaultException is wrapped. Timeouts and cancellations from the polling loop
                 // pass through unchanged.
-                throw new VelletixOperationException(HandleError(ex).ToString());
+                throw new VelletixOperationException(HandleError(ex));
             }
             finally
             {
@@ -235,9 +235,9 @@ namespace Velletix.Integration.Services
                     result = await _transactionManager.GetTransactionStorageStatus();
                     OnTransactionStorageSubmission?.Invoke(result.Summary, result.Status);
 
-                    // A raw value of 0 counts as idle too, so a status the service leaves unset
-                    // still lets the loop end.
-                    if (result.Status == TransactionStorageSubmissionStatus.Idle || (int)result.Status is 0)
+                    // NotSet counts as idle too, so a status the service leaves unset still lets the
+                    // loop end.
+                    if (result.Status == TransactionStorageSubmissionStatus.Idle || result.Status == TransactionStorageSubmissionStatus.NotSet)
                     {
                         cnt++;
                     }
@@ -265,7 +265,7 @@ namespace Velletix.Integration.Services
             }
             catch (FaultException ex)
             {
-                throw new VelletixOperationException(HandleError(ex).ToString());
+                throw new VelletixOperationException(HandleError(ex));
             }
             finally
             {
@@ -420,7 +420,7 @@ namespace Velletix.Integration.Services
                     }
                     else
                     {
-                        throw new VelletixOperationException(HandleError(ex).ToString());
+                        throw new VelletixOperationException(HandleError(ex));
                     }
                 }
                 cntError++;
